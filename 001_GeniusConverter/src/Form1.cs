@@ -54,6 +54,12 @@ namespace GeniusConverter
 		{
 			Application.Run(My.MyProject.Forms.Form1);
 		}
+		public Form1()
+		{
+			InitializeComponent();
+			this.Load += new EventHandler(Form1_Load);
+			this.txtfrom.KeyPress += new KeyPressEventHandler(txtfrom_KeyPress);
+		}
 		#region  Declarations 
 		/// <summary>
 		/// InitializeComponent assigns through this property, not the field, and that is what wires
@@ -594,5 +600,28 @@ namespace GeniusConverter
 			"Radians"
 		};
 		#endregion 
+	}
+}
+
+namespace GeniusConverter.My
+{
+	/// <summary>
+	/// What Visual Basic generates as My.Forms: the program's one Form1, made anew once it is
+	/// disposed.
+	/// </summary>
+	internal static class MyProject
+	{
+		internal static class Forms
+		{
+			private static GeniusConverter.Form1 _Form1;
+			internal static GeniusConverter.Form1 Form1 {
+				get {
+					if (_Form1 == null || _Form1.IsDisposed) {
+						_Form1 = new GeniusConverter.Form1();
+					}
+					return _Form1;
+				}
+			}
+		}
 	}
 }
