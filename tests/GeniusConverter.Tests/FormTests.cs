@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using GeniusConverter;
 using Xunit;
@@ -24,24 +25,189 @@ namespace GeniusConverter.Tests
             form.Dispose();
         }
 
+        /// Presses one key in the input box; a key the filter lets through is typed at the end.
+        private void Press(char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form.txtfrom, new object[] { e });
+            if (!e.Handled)
+            {
+                form.txtfrom.Text += key;
+            }
+        }
+
+        private void Press(string keys)
+        {
+            foreach (char key in keys)
+            {
+                Press(key);
+            }
+        }
+
+        private void ChooseTime(int from, int to)
+        {
+            form.unit_list.SelectedIndex = 25;
+            form.cmbsubunits.SelectedIndex = from;
+            form.cmbsubunits1.SelectedIndex = to;
+        }
+
         [Fact]
         public void StartShowsTheCategoriesAndTheFirstUnits()
         {
+            Assert.Same(form, My.MyProject.Forms.Form1);
             Assert.Equal(31, form.unit_list.Items.Count);
             Assert.Equal("Acceleration", form.unit_list.Text);
-            Assert.Equal(0, form.cmbsubunits.SelectedIndex);
-            Assert.Equal("Convert", form.MainMenu1.MenuItems[0].Text);
+            Assert.Equal(new[] { "Convert", "Menu" }, new[] { form.MainMenu1.MenuItems[0].Text, form.MainMenu1.MenuItems[1].Text });
+            Assert.True(form.txtto.ReadOnly);
+        }
+
+        [Fact]
+        public void ChoosingACategoryRefillsTheUnitsAndClearsTheBoxes()
+        {
+            form.txtfrom.Text = "5";
+            form.txtto.Text = "6";
+            form.unit_list.SelectedIndex = 1;
+            Assert.Equal(new object[] { "Degrees", "Radians" }, new object[] { form.cmbsubunits.Items[0], form.cmbsubunits1.Items[1] });
+            Assert.Equal(2, form.cmbsubunits1.Items.Count);
+            Assert.Equal(0, form.cmbsubunits1.SelectedIndex);
+            Assert.Equal("", form.txtfrom.Text + form.txtto.Text);
         }
 
         [Fact]
         public void TimeConvertsHoursToMinutes()
         {
-            form.unit_list.SelectedIndex = 25;
-            form.txtfrom.Text = "2";
-            form.cmbsubunits.SelectedIndex = 4;
-            form.cmbsubunits1.SelectedIndex = 8;
+            ChooseTime(4, 8);
+            Press("2");
             form.MenuItem1.PerformClick();
             Assert.Equal("120", form.txtto.Text);
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("-")]
+        [InlineData("1e")]
+        public void AnUnfinishedInputConvertsToNothing(string input)
+        {
+            ChooseTime(4, 8);
+            form.txtto.Text = "old";
+            form.txtfrom.Text = input;
+            form.MenuItem1.PerformClick();
+            Assert.Equal("", form.txtto.Text);
+        }
+
+        [Fact]
+        public void TheKeyFilterPassesDigitsAndOneExponentAndSwallowsTheRest()
+        {
+            Press("1x2ea3e");
+            Assert.Equal("12e3", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void PointSpaceAndHashAddOnePointBeforeAnyExponent()
+        {
+            Press("1 2.#");
+            Assert.Equal("1.2", form.txtfrom.Text);
+            form.txtfrom.Text = "3e";
+            Press(".");
+            Assert.Equal("3e", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void MinusTogglesTheSignOrStartsANegativeExponent()
+        {
+            Press("12-");
+            Assert.Equal("-12", form.txtfrom.Text);
+            Press("-");
+            Assert.Equal("12", form.txtfrom.Text);
+            Press("e-5");
+            Assert.Equal("12e-5", form.txtfrom.Text);
+            Press("-");
+            Assert.Equal("-12e-5", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void MenuInsertsPointExponentAndSign()
+        {
+            form.txtfrom.Text = "2";
+            form.MenuItem19.PerformClick();
+            form.MenuItem19.PerformClick();
+            Assert.Equal("2.", form.txtfrom.Text);
+            form.MenuItem17.PerformClick();
+            form.MenuItem15.PerformClick();
+            Assert.Equal("2.e-", form.txtfrom.Text);
+            form.MenuItem18.PerformClick();
+            Assert.Equal("-2.e-", form.txtfrom.Text);
+            form.txtfrom.Text = "3";
+            form.MenuItem15.PerformClick();
+            Assert.Equal("3e", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void SwapUnitsConvertsBackAndRoundKeepsTwoDecimals()
+        {
+            ChooseTime(4, 8);
+            form.txtfrom.Text = "100";
+            form.MenuItem3.PerformClick();
+            Assert.Equal(8, form.cmbsubunits.SelectedIndex);
+            Assert.Equal(4, form.cmbsubunits1.SelectedIndex);
+            Assert.StartsWith("1.666", form.txtto.Text);
+            form.MenuItem4.PerformClick();
+            Assert.Equal("1.67", form.txtto.Text);
+        }
+
+        [Fact]
+        public void MemoryStoresRecallsAndClears()
+        {
+            form.txtto.Text = "42";
+            form.MenuItem6.PerformClick();
+            form.MenuItem14.PerformClick();
+            Assert.Equal("", form.txtfrom.Text + form.txtto.Text);
+            form.MenuItem7.PerformClick();
+            Assert.Equal("42", form.txtfrom.Text);
+            form.MenuItem8.PerformClick();
+            form.MenuItem7.PerformClick();
+            Assert.Equal("", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void ResetGoesBackToTheFirstCategoryWithEmptyBoxesAndMemory()
+        {
+            ChooseTime(4, 8);
+            form.txtfrom.Text = "2";
+            form.MenuItem1.PerformClick();
+            form.MenuItem6.PerformClick();
+            form.MenuItem12.PerformClick();
+            Assert.Equal(0, form.unit_list.SelectedIndex);
+            Assert.Equal("Centimeters/Second²", form.cmbsubunits.Text);
+            Assert.Equal("", form.txtfrom.Text + form.txtto.Text);
+            form.MenuItem7.PerformClick();
+            Assert.Equal("", form.txtfrom.Text);
+        }
+
+        [Fact]
+        public void HelpAndAboutShowAMessage()
+        {
+            foreach (MenuItem item in new[] { form.MenuItem10, form.MenuItem11 })
+            {
+                string shown = null;
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                    {
+                        if (open != form)
+                        {
+                            timer.Stop();
+                            shown = open.Text;
+                            open.Close();
+                            return;
+                        }
+                    }
+                };
+                timer.Start();
+                item.PerformClick();
+                Assert.Equal(item.Text, shown);
+            }
         }
     }
 }
