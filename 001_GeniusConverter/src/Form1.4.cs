@@ -21,6 +21,75 @@ namespace GeniusConverter
 			}
 			switch (this.unit_list.SelectedIndex)
 			{
+			   case 0 :
+				   acceleration(value);
+				   break;
+			   case 1 :
+				   angle(value);
+				   break;
+			   case 2 :
+				   area(value);
+				   break;
+			   case 3 :
+				   capacitance(value);
+				   break;
+			   case 4 :
+				   charge(value);
+				   break;
+			   case 5 :
+				   memory(value);
+				   break;
+			   case 6 :
+				   density(value);
+				   break;
+			   case 7 :
+				   energy(value);
+				   break;
+			   case 8 :
+				   force(value);
+				   break;
+			   case 9 :
+				   fuel(value);
+				   break;
+			   case 10 :
+				   heat(value);
+				   break;
+			   case 11 :
+				   inductance(value);
+				   break;
+			   case 12 :
+				   length(value);
+				   break;
+			   case 13 :
+				   light(value);
+				   break;
+			   case 14 :
+				   linedensity(value);
+				   break;
+			   case 15 :
+				   permeability(value);
+				   break;
+			   case 16 :
+				   power(value);
+				   break;
+			   case 17 :
+				   pressure(value);
+				   break;
+			   case 18 :
+				   radioactivity(value);
+				   break;
+			   case 19 :
+				   speed(value);
+				   break;
+			   case 20 :
+				   massspread(value);
+				   break;
+			   case 21 :
+				   volumespread(value);
+				   break;
+			   case 22 :
+				   temperature(value);
+				   break;
 			   case 23 :
 				   thermalcond(value);
 				   break;
@@ -41,6 +110,9 @@ namespace GeniusConverter
 				   break;
 			   case 29 :
 				   volume(value);
+				   break;
+			   case 30 :
+				   weight(value);
 				   break;
 			}
 		}

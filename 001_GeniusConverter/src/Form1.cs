@@ -375,67 +375,94 @@ namespace GeniusConverter
 			"Keels"
 		};
 		private string[] volume_list = new string[] {
+			"Imperial Bushels",
+			"US Bushels",
+			"Centiliters",
 			"Cubic Centimeters",
-			"Cubic Millimeters",
-			"Milliliters",
-			"Liters",
-			"Quarts",
-			"Pints",
-			"Fluid Ounces",
-			"Imperial Quarts",
-			"Imperial Gallons",
-			"Imperial Pints",
-			"Imperial Fluid Ounces",
-			"Acre-feet",
-			"Cord Feet",
+			"Cubic Decimeters",
+			"Cubic Decameters",
 			"Cubic Feet",
-			"Feet^3",
 			"Cubic Inches",
-			"Inches^3",
 			"Cubic Meters",
-			"Meters^3",
+			"Cubic Millimeters",
 			"Cubic Yards",
-			"Yards^3"
+			"Deciliters",
+			"Imperial Fluid Ounces",
+			"Fluid Ounces",
+			"Imperial Gallons",
+			"US Dry Gallons",
+			"Gallons",
+			"Liters",
+			"Milliliters",
+			"Imperial Pints",
+			"US Dry Pints",
+			"Pints",
+			"Imperial Quarts",
+			"US Dry Quarts",
+			"Quarts"
 		};
 		private string[] viscositykin_list = new string[] {
 			"Centistokes",
+			"Meters²/Second",
+			"Feet²/Second",
 			"Stokes"
 		};
 		private string[] viscositydyn_list = new string[] {
 			"Centipoise",
-			"Poise"
+			"Pascal Seconds",
+			"Poise",
+			"Poundal Seconds/Foot²",
+			"Pound-force Seconds/Foot²",
+			"Pound-force Seconds/Inch²",
+			"Pounds/Foot Hour",
+			"Pounds/Foot Second",
+			"Slugs/Foot Second"
 		};
 		private string[] torque_list = new string[] {
+			"Dyne Centimeters",
+			"Gram-force Centimeters",
+			"Kg-Force Centimeters",
+			"Kg-Force Meters",
+			"Newton Centimeters",
 			"Newton Meters",
-			"Centimeters",
+			"Ounce-force Inches",
+			"Inches Pounds",
 			"Feet Pound",
-			"Foot Ounce",
-			"Inches Pounds"
+			"Poundal Feet",
+			"Long Ton-force Feet",
+			"Short Ton-force Feet",
+			"Metric Ton-force Meters"
 		};
 		private string[] time_list = new string[] {
-			"Seconds",
-			"Minutes",
-			"Hours",
+			"Centuries",
 			"Days",
-			"Weeks",
+			"Decades",
 			"Fortnights",
-			"Months",
-			"Solar Months",
-			"Lunar Months",
-			"Common Years",
-			"Tropical Years",
-			"Leap Years"
+			"Hours",
+			"Leap Years",
+			"Millennia",
+			"Milliseconds",
+			"Minutes",
+			"Nanoseconds",
+			"Seconds",
+			"Weeks",
+			"Years"
 		};
 		private string[] thermalresist_list = new string[] {
-			"Centimeters^2 Second/Watts",
-			"Meters^2 Hour Degrees Celsius/Kilocalorie"
+			"Degrees Fahrenheit Hour/Btu (IT)",
+			"Degrees Fahrenheit Hour/Btu (th)",
+			"Degrees Fahrenheit Second/Btu (IT)",
+			"Degrees Fahrenheit Second/Btu (th)",
+			"Degrees Kelvin/Watt"
 		};
 		private string[] thermalconduct_list = new string[] {
+			"Btu (IT)/Hour Foot Degree Fahrenheit",
+			"Btu (th)/Hour Foot Degree Fahrenheit",
+			"Btu (IT) Inch/Hour Foot² Degree Fahrenheit",
+			"Btu (th) Inch/Hour Foot² Degree Fahrenheit",
+			"Btu (IT) Inch/Second Foot² Degree Fahrenheit",
+			"Btu (th) Inch/Second Foot² Degree Fahrenheit",
 			"Calories/Centimeters Second Degrees Celsius",
-			"Centimeters Second Degrees Celsius/Watts",
-			"Joules/Meters Second Degrees Kelvin",
-			"Kilocalories/Meters Hour Degrees Celsius",
-			"Watts/Centimeters Degree Celsius",
 			"Watts/Meter Degree Kelvin"
 		};
 		private string[] temp_list = new string[] {
@@ -446,17 +473,17 @@ namespace GeniusConverter
 			"Degrees Rankine"
 		};
 		private string[] volumespread_list = new string[] {
-			"Liters per Kilometer",
-			"Miles per Gallon",
-			"Miles per LP Gallon",
-			"Miles per NAUK Gallon"
+			"Liters per Hectare",
+			"Gallons per Acre",
+			"Milliliters per Meter²",
+			"Liters per Meter²"
 		};
 		private string[] massspread_list = new string[] {
-			"Kilograms per Kilometer",
-			"Kilometers per Kilogram",
-			"Kilometers per LP Gallon",
-			"Kilometers per NAUK Gallon",
-			"Kilometers per US Gallon"
+			"Kilograms per Hectare",
+			"Grams per Meter²",
+			"Kilograms per Meter²",
+			"Pounds per Acre",
+			"Ounces per Yard²"
 		};
 		private string[] speed_list = new string[] {
 			"Feet per Second",
@@ -469,20 +496,20 @@ namespace GeniusConverter
 		};
 		private string[] radio_list = new string[] {
 			"Disintegrations per Second",
-			"Roentgen²"
+			"Curies"
 		};
 		private string[] presstress_list = new string[] {
 			"Atmospheres",
 			"Bars",
 			"Dynes per Centimeters²",
-			"Fm Mercury",
+			"Inches of Mercury",
 			"Kg Force per Centimeters²",
 			"Kg Force per Meters²",
 			"Pascals",
-			"Pascals²",
+			"Kilopascals",
 			"Torr",
 			"Kips per Inch²",
-			"Tons Force per Short²",
+			"Short Tons Force per Foot²",
 			"Pounds per Inch²"
 		};
 		private string[] power_list = new string[] {
@@ -501,14 +528,18 @@ namespace GeniusConverter
 			"Newton/Amperes²"
 		};
 		private string[] linedensity_list = new string[] {
-			"Grams/Meter"
+			"Grams/Meter",
+			"Kilograms/Meter",
+			"Tex",
+			"Denier",
+			"Pounds/Foot"
 		};
 		private string[] light_list = new string[] {
-			"Luminous Intensity",
-			"Luminous Flux",
-			"Illuminance",
-			"Luminance",
-			"Quantity of Light"
+			"Lux",
+			"Foot-candles",
+			"Phots",
+			"Nox",
+			"Kilolux"
 		};
 		private string[] len_list = new string[] {
 			"Centimeters",
@@ -524,7 +555,7 @@ namespace GeniusConverter
 		};
 		private string[] induct_list = new string[] {
 			"Henrys",
-			"Meters²"
+			"Millihenrys"
 		};
 		private string[] heat_list = new string[] {
 			"Btu",
@@ -564,7 +595,7 @@ namespace GeniusConverter
 			"Kilobytes",
 			"Megabits",
 			"Megabytes",
-			"Mem Length",
+			"Nibbles",
 			"Terabits",
 			"Terabytes"
 		};
@@ -585,9 +616,9 @@ namespace GeniusConverter
 			"In²",
 			"Km²",
 			"Meters²",
-			"Meters²",
+			"Millimeters²",
 			"Miles²",
-			"m sup2",
+			"Ares",
 			"Yards²"
 		};
 		private string[] acceleration_list = new string[] {

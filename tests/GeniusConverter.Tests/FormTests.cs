@@ -79,7 +79,48 @@ namespace GeniusConverter.Tests
             ChooseTime(4, 8);
             Press("2");
             form.MenuItem1.PerformClick();
+            Assert.Equal("Hours", form.cmbsubunits.Text);
+            Assert.Equal("Minutes", form.cmbsubunits1.Text);
             Assert.Equal("120", form.txtto.Text);
+        }
+
+        [Theory]
+        [InlineData("Length", "Kilometers", "Meters", "1", "1000")]
+        [InlineData("Temperature", "Degrees Celsius", "Degrees Fahrenheit", "100", "212")]
+        [InlineData("Fuel Usage", "Kilometers/Liter", "Litres/Kilometer", "5", "0.2")]
+        public void ConvertGivesThePhysicalValue(string category, string from, string to, string input, string expected)
+        {
+            form.unit_list.Text = category;
+            form.cmbsubunits.Text = from;
+            form.cmbsubunits1.Text = to;
+            form.txtfrom.Text = input;
+            form.MenuItem1.PerformClick();
+            Assert.Equal(expected, form.txtto.Text);
+        }
+
+        [Fact]
+        public void EveryUnitOfEveryCategoryConvertsThereAndBack()
+        {
+            for (int category = 0; category < form.unit_list.Items.Count; category++)
+            {
+                form.unit_list.SelectedIndex = category;
+                for (int unit = 0; unit < form.cmbsubunits.Items.Count; unit++)
+                {
+                    string there = Convert(unit, 0, "2");
+                    string back = Convert(0, unit, there);
+                    Assert.True(Math.Abs(double.Parse(back) - 2) < 1e-9, form.unit_list.Text + ": " + form.cmbsubunits1.Text + " gives " + back);
+                }
+            }
+        }
+
+        private string Convert(int from, int to, string input)
+        {
+            form.cmbsubunits.SelectedIndex = from;
+            form.cmbsubunits1.SelectedIndex = to;
+            form.txtfrom.Text = input;
+            form.txtto.Text = "";
+            form.MenuItem1.PerformClick();
+            return form.txtto.Text;
         }
 
         [Theory]
