@@ -9,8 +9,8 @@ namespace Poker_DormeRex {
             Apps_DefaultCursor();
             Apps_WaitCursor();
             string drop_gen = "0";
-            var drop_genobj = new DropBiasGen();
-            drop_genobj.DropBiasRNG(ref drop_gen);
+            var drop_genobj = new DropBoxGen();
+            drop_genobj.DropBoxRNG(ref drop_gen);
             int divisor_number = 0;
             int randomnum = 999999999;
             var rand = new Random();

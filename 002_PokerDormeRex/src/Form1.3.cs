@@ -12,18 +12,6 @@ namespace Poker_DormeRex
     {
 
         /// <summary>
-        /// These card names are filled in outside this file. A null name gives ".Cards..PNG", which
-        /// has no matching resource.
-        /// </summary>
-        private String PlayerCard01, PlayerCard03, PlayerCard05;
-        private int credits;
-        /// <summary>
-        /// bonusFH is increased with the others but is never drawn on this screen.
-        /// </summary>
-        private int bonusRF, bonus5K, bonusSF, bonus4K, bonusFH;
-
-
-        /// <summary>
         /// First raise of a hand. It refills credits when they are used up, takes a bet of 50, and
         /// redraws the whole screen: the base payout table, the bonus counters as they stand, the
         /// credits, the bet column, and three card slots. The bonus counters are shown here but

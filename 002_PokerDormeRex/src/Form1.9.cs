@@ -28,8 +28,8 @@ namespace Poker_DormeRex
             {
                 // 10MAR08 12:15AM NEW RAISE BIAS CALCULATION ADDED ***/
                 string rn = "0";
-                DropBiasGen dbg1 = new DropBiasGen();
-                dbg1.DropBiasRNG(ref rn);
+                DropBoxGen dbg1 = new DropBoxGen();
+                dbg1.DropBoxRNG(ref rn);
                 int randBias = 0;
                 int rbias = 999999999;
                 var rando = new Random();

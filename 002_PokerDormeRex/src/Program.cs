@@ -283,7 +283,7 @@ public class Deal02
     /// The 54 entries include "As" twice, "Jr" three times and "Jb" four times. The loops below
     /// assume exactly indices 0..53, so changing the length requires changing every bound.
     /// </summary>
-    private string[] Cards = {
+    internal string[] Cards = {
 	"Jr",
 	"As",
 	"2s",
@@ -1427,5 +1427,55 @@ public class Step04
         return Card_Dealed + Card_Permutated + step_perm;
     }
 
+}
+
+/// <summary>
+/// Deals card 02 from the table Deal02 draws from, leaving out the four cards dealt before it.
+/// </summary>
+public class Deal03
+{
+    private static readonly System.Random rdm = new System.Random();
+
+    public string Card02(ref string PlayerCard01, ref string PlayerCard03, ref string PlayerCard05, ref string PlayerCard07, ref string PlayerCard02)
+    {
+        PlayerCard02 = Draw(PlayerCard01, PlayerCard03, PlayerCard05, PlayerCard07);
+        return PlayerCard02;
+    }
+
+    /// <summary>
+    /// Draws one entry with equal chance among the entries that equal none of the dealt cards, so
+    /// a repeated code keeps its weight and a "Bf" mark is never drawn.
+    /// </summary>
+    internal static string Draw(params string[] dealt)
+    {
+        var left = new System.Collections.Generic.List<string>();
+        foreach (string card in new Deal02().Cards)
+        {
+            if (System.Array.IndexOf(dealt, card) < 0)
+                left.Add(card);
+        }
+        return left[rdm.Next(left.Count)];
+    }
+}
+
+/// <summary>
+/// Deals card 04, the last one, leaving out the six cards dealt before it.
+/// </summary>
+public class Deal04
+{
+    public string Card04(ref string PlayerCard01, ref string PlayerCard02, ref string PlayerCard03, ref string PlayerCard05, ref string PlayerCard06, ref string PlayerCard07, ref string PlayerCard04)
+    {
+        PlayerCard04 = Deal03.Draw(PlayerCard01, PlayerCard02, PlayerCard03, PlayerCard05, PlayerCard06, PlayerCard07);
+        return PlayerCard04;
+    }
+}
+
+public static class Program
+{
+    [System.STAThread]
+    public static void Main()
+    {
+        System.Windows.Forms.Application.Run(new Form1());
+    }
 }
 }
