@@ -328,6 +328,7 @@ namespace Poker_DormeRex {
                 Game_Raise2();
                 Game_Raise3();
                 Game_Raise4();
+                PitBoss = "SHUFFLE";
             }
         }
     }

@@ -18,6 +18,7 @@ namespace PokerDormeRex.Tests
 
         public void Dispose()
         {
+            Get<Timer>("DormeRex_Timer").Dispose();
             form.Dispose();
         }
 
@@ -39,33 +40,43 @@ namespace PokerDormeRex.Tests
             Assert.Equal(7, Enumerable.Range(1, 7).Count(n => Get<string>("card0" + n + "hold") == "0" || Get<string>("card0" + n + "hold") == "1"));
         }
 
+        /// Shows the form and lets the timer deal and show hands until one has been dealt.
+        private void Start()
+        {
+            form.Show();
+            for (int i = 0; i < 50 && Get<string>("PlayerCard02") == "Bf"; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
         [Fact]
         public void StartShowsDealtHandsUntilAKeyIsPressed()
         {
             Assert.Equal(new System.Drawing.Size(240, 320), form.ClientSize);
             Assert.True(Get<Timer>("DormeRex_Timer").Enabled);
-            form.Show();
-            for (int i = 0; i < 50 && Get<string>("PitBoss") != "DEAL"; i++)
-            {
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-            Assert.Equal("DEAL", Get<string>("PitBoss"));
+            Start();
             AssertAHandIsDealt();
+            Assert.Equal("SHUFFLE", Get<string>("PitBoss"));
         }
 
         [Fact]
-        public void RaiseStopsTheTimerDealsAndBetsThenRaisesAgain()
+        public void RaiseStopsTheTimerDealsANewHandAndBetsThenRaisesAgain()
         {
+            Start();
+            string[] shown = Cards();
+            int credits = Get<int>("credits");
             form.RaiseKey_Click(form, EventArgs.Empty);
+            Assert.NotEqual(shown, Cards());
             Assert.False(Get<Timer>("DormeRex_Timer").Enabled);
             AssertAHandIsDealt();
             Assert.Equal(2, Get<int>("RaiseCounter"));
-            Assert.Equal(4950, Get<int>("credits"));
+            Assert.Equal(credits - 50, Get<int>("credits"));
             string[] dealt = Cards();
             form.RaiseKey_Click(form, EventArgs.Empty);
             Assert.Equal(3, Get<int>("RaiseCounter"));
-            Assert.Equal(4900, Get<int>("credits"));
+            Assert.Equal(credits - 100, Get<int>("credits"));
             Assert.Equal(dealt, Cards());
         }
 
