@@ -129,6 +129,8 @@ namespace GeniusConverter
 			if (this.txtfrom.Text.IndexOf("e",0) == -1)
 			{
 				this.txtfrom.Text = this.txtfrom.Text + "e";
+				this.txtfrom.SelectionStart = this.txtfrom.Text.Length;
+				this.txtfrom.Focus();
 			}
 		}
 
@@ -138,6 +140,8 @@ namespace GeniusConverter
 			if (this.txtfrom.Text.IndexOf("e",0) == -1)
 			{
 				this.txtfrom.Text = this.txtfrom.Text + "e-";
+				this.txtfrom.SelectionStart = this.txtfrom.Text.Length;
+				this.txtfrom.Focus();
 			}
 		}
 

@@ -57,6 +57,7 @@ namespace GeniusConverter
 		public Form1()
 		{
 			InitializeComponent();
+			this.Bounds = Screen.PrimaryScreen.WorkingArea;
 			this.Load += new EventHandler(Form1_Load);
 			this.txtfrom.KeyPress += new KeyPressEventHandler(txtfrom_KeyPress);
 		}

@@ -59,6 +59,7 @@ namespace GeniusConverter.Tests
             Assert.Equal("Acceleration", form.unit_list.Text);
             Assert.Equal(new[] { "Convert", "Menu" }, new[] { form.MainMenu1.MenuItems[0].Text, form.MainMenu1.MenuItems[1].Text });
             Assert.True(form.txtto.ReadOnly);
+            Assert.Equal(Screen.PrimaryScreen.WorkingArea.Width, form.Width);
         }
 
         [Fact]
@@ -174,6 +175,7 @@ namespace GeniusConverter.Tests
             form.MenuItem19.PerformClick();
             Assert.Equal("2.", form.txtfrom.Text);
             form.MenuItem17.PerformClick();
+            Assert.Equal(form.txtfrom.Text.Length, form.txtfrom.SelectionStart);
             form.MenuItem15.PerformClick();
             Assert.Equal("2.e-", form.txtfrom.Text);
             form.MenuItem18.PerformClick();
@@ -181,6 +183,7 @@ namespace GeniusConverter.Tests
             form.txtfrom.Text = "3";
             form.MenuItem15.PerformClick();
             Assert.Equal("3e", form.txtfrom.Text);
+            Assert.Equal(2, form.txtfrom.SelectionStart);
         }
 
         [Fact]
