@@ -54,7 +54,6 @@ namespace Poker_DormeRex
 
             var stepgen = new StepGen();
             stepgen.step(ref stepstr);
-            stepstr = "2";
 
             switch (stepstr)
             {

@@ -661,8 +661,8 @@ namespace Poker_DormeRex
                     Card07Hold = "1";
                 }
             }
-            // Fives reach the pay line only together with exactly one joker. A hand of four fives
-            // and no joker still has its four fives held, but ends with the idle prompt.
+            // Fives reach the pay line only together with a joker. A hand of four fives and no
+            // joker still has its four fives held, but ends with the idle prompt.
             if ((fives == 4) && (jokers >= 0))
             {
                 if ((((PlayerCard01 == "5s") && (held != 5)) || ((PlayerCard01 == "5h") && (held != 5))) || (((PlayerCard01 == "5c") && (held != 5)) || ((PlayerCard01 == "5d") && (held != 5))))
@@ -2434,11 +2434,11 @@ namespace Poker_DormeRex
                     Card07Hold = "1";
                 }
             }
-            // Pays only on four of a rank with exactly one joker, or three of a rank with exactly
-            // two jokers; both shapes add up to five cards. In either shape, the passes above flag
+            // Pays on four of a rank with one or both jokers, or three of a rank with both
+            // jokers; each shape holds five cards. In each shape, the passes above flag
             // exactly the five winning cards. No second group of three or four fits in the two
             // slots that remain, and jokers are held right after groups.
-            if (((aces == 4) && (jokers == 1)) || ((twos == 4) && (jokers == 1)) || ((threes == 4) && (jokers == 1)) || ((fours == 4) && (jokers == 1)) || ((fives == 4) && (jokers == 1)) || ((sixes == 4) && (jokers == 1)) || ((sevens == 4) && (jokers == 1)) || ((eights == 4) && (jokers == 1)) || ((nines == 4) && (jokers == 1)) || ((tens == 4) && (jokers == 1)) || ((jacks == 4) && (jokers == 1)) || ((queens == 4) && (jokers == 1)) || ((kings == 4) && (jokers == 1))
+            if (((aces == 4) && (jokers >= 1)) || ((twos == 4) && (jokers >= 1)) || ((threes == 4) && (jokers >= 1)) || ((fours == 4) && (jokers >= 1)) || ((fives == 4) && (jokers >= 1)) || ((sixes == 4) && (jokers >= 1)) || ((sevens == 4) && (jokers >= 1)) || ((eights == 4) && (jokers >= 1)) || ((nines == 4) && (jokers >= 1)) || ((tens == 4) && (jokers >= 1)) || ((jacks == 4) && (jokers >= 1)) || ((queens == 4) && (jokers >= 1)) || ((kings == 4) && (jokers >= 1))
                 || ((aces == 3) && (jokers == 2)) || ((twos == 3) && (jokers == 2)) || ((threes == 3) && (jokers == 2)) || ((fours == 3) && (jokers == 2)) || ((fives == 3) && (jokers == 2)) || ((sixes == 3) && (jokers == 2)) || ((sevens == 3) && (jokers == 2)) || ((eights == 3) && (jokers == 2)) || ((nines == 3) && (jokers == 2)) || ((tens == 3) && (jokers == 2)) || ((jacks == 3) && (jokers == 2)) || ((queens == 3) && (jokers == 2)) || ((kings == 3) && (jokers == 2)))
             {
                 PayLine = "5 OF A KIND";

@@ -11,21 +11,21 @@ namespace Poker_DormeRex {
             string drop_gen = "0";
             var drop_genobj = new DropBoxGen();
             drop_genobj.DropBoxRNG(ref drop_gen);
-            int divisor_number = 0;
+            long divisor_number = 0;
             int randomnum = 999999999;
-            var rand = new Random();
+            var rand = Program.Random;
             try {
                 switch (drop_gen) {
-                    case "1": divisor_number = Convert.ToInt32(1111.001888666888 * rand.Next(randomnum)); break;
-                    case "2": divisor_number = Convert.ToInt32(1111.001888666888 * rand.Next(randomnum)); break;
-                    case "3": divisor_number = Convert.ToInt32(1112.002888666888 * rand.Next(randomnum)); break;
-                    case "4": divisor_number = Convert.ToInt32(1113.003888666888 * rand.Next(randomnum)); break;
-                    case "5": divisor_number = Convert.ToInt32(1115.005888666888 * rand.Next(randomnum)); break;
-                    case "6": divisor_number = Convert.ToInt32(1117.007888666888 * rand.Next(randomnum)); break;
-                    case "7": divisor_number = Convert.ToInt32(1150.050888666888 * rand.Next(randomnum)); break;
-                    case "8": divisor_number = Convert.ToInt32(1120.120888666888 * rand.Next(randomnum)); break;
-                    case "9": divisor_number = Convert.ToInt32(1200.200888666888 * rand.Next(randomnum)); break;
-                    case "10": divisor_number = Convert.ToInt32(1500.500888666888 * rand.Next(randomnum)); break;
+                    case "1": divisor_number = Convert.ToInt64(1111.001888666888 * rand.Next(randomnum)); break;
+                    case "2": divisor_number = Convert.ToInt64(1111.001888666888 * rand.Next(randomnum)); break;
+                    case "3": divisor_number = Convert.ToInt64(1112.002888666888 * rand.Next(randomnum)); break;
+                    case "4": divisor_number = Convert.ToInt64(1113.003888666888 * rand.Next(randomnum)); break;
+                    case "5": divisor_number = Convert.ToInt64(1115.005888666888 * rand.Next(randomnum)); break;
+                    case "6": divisor_number = Convert.ToInt64(1117.007888666888 * rand.Next(randomnum)); break;
+                    case "7": divisor_number = Convert.ToInt64(1150.050888666888 * rand.Next(randomnum)); break;
+                    case "8": divisor_number = Convert.ToInt64(1120.120888666888 * rand.Next(randomnum)); break;
+                    case "9": divisor_number = Convert.ToInt64(1200.200888666888 * rand.Next(randomnum)); break;
+                    case "10": divisor_number = Convert.ToInt64(1500.500888666888 * rand.Next(randomnum)); break;
                 }
             } catch (Exception ex) {
                 divisor_number = 500;

@@ -301,6 +301,7 @@ namespace Poker_DormeRex
                 // does not respond during that time. The cards are drawn only after this, so they
                 // appear about 143 ms after the text.
                 Sound sndPlayerR = new Sound(myStreamR);
+                myStreamR.Close();
                 sndPlayerR.Play();
                 Thread.Sleep(60);
                 sndPlayerR.Play();
@@ -576,6 +577,7 @@ namespace Poker_DormeRex
                     "Poker_DormeRex.InsertCoins.wav");
 
                 Sound sndPlayerR = new Sound(myStreamR);
+                myStreamR.Close();
                 sndPlayerR.Play();
                 Thread.Sleep(60);
                 sndPlayerR.Play();

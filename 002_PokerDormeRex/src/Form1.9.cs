@@ -30,27 +30,25 @@ namespace Poker_DormeRex
                 string rn = "0";
                 DropBoxGen dbg1 = new DropBoxGen();
                 dbg1.DropBoxRNG(ref rn);
-                int randBias = 0;
+                long randBias = 0;
                 int rbias = 999999999;
-                var rando = new Random();
+                var rando = Program.Random;
                 try
                 {
                     switch (rn)
                     {
-                        // rando.Next(rbias) gives 0 to 999,999,998. Convert.ToInt32 throws
-                        // OverflowException once the product passes int.MaxValue, which at factor
-                        // 1111.0019 means any draw above about 1.93 million, and the catch then
-                        // sets randBias to 500. An rn outside "1" to "10" leaves randBias at 0.
-                        case "1": { randBias = Convert.ToInt32(1111.001888666888 * rando.Next(rbias)); break; }
-                        case "2": { randBias = Convert.ToInt32(1111.001888666888 * rando.Next(rbias)); break; }
-                        case "3": { randBias = Convert.ToInt32(1112.002888666888 * rando.Next(rbias)); break; }
-                        case "4": { randBias = Convert.ToInt32(1113.003888666888 * rando.Next(rbias)); break; }
-                        case "5": { randBias = Convert.ToInt32(1115.005888666888 * rando.Next(rbias)); break; }
-                        case "6": { randBias = Convert.ToInt32(1117.007888666888 * rando.Next(rbias)); break; }
-                        case "7": { randBias = Convert.ToInt32(1150.050888666888 * rando.Next(rbias)); break; }
-                        case "8": { randBias = Convert.ToInt32(1120.120888666888 * rando.Next(rbias)); break; }
-                        case "9": { randBias = Convert.ToInt32(1200.200888666888 * rando.Next(rbias)); break; }
-                        case "10": { randBias = Convert.ToInt32(1500.500888666888 * rando.Next(rbias)); break; }
+                        // rando.Next(rbias) gives 0 to 999,999,998, so the product reaches about
+                        // 1.5E+12 and needs a long. An rn outside "1" to "10" leaves randBias at 0.
+                        case "1": { randBias = Convert.ToInt64(1111.001888666888 * rando.Next(rbias)); break; }
+                        case "2": { randBias = Convert.ToInt64(1111.001888666888 * rando.Next(rbias)); break; }
+                        case "3": { randBias = Convert.ToInt64(1112.002888666888 * rando.Next(rbias)); break; }
+                        case "4": { randBias = Convert.ToInt64(1113.003888666888 * rando.Next(rbias)); break; }
+                        case "5": { randBias = Convert.ToInt64(1115.005888666888 * rando.Next(rbias)); break; }
+                        case "6": { randBias = Convert.ToInt64(1117.007888666888 * rando.Next(rbias)); break; }
+                        case "7": { randBias = Convert.ToInt64(1150.050888666888 * rando.Next(rbias)); break; }
+                        case "8": { randBias = Convert.ToInt64(1120.120888666888 * rando.Next(rbias)); break; }
+                        case "9": { randBias = Convert.ToInt64(1200.200888666888 * rando.Next(rbias)); break; }
+                        case "10": { randBias = Convert.ToInt64(1500.500888666888 * rando.Next(rbias)); break; }
                     }
                 }
                 catch (Exception)
@@ -72,7 +70,7 @@ namespace Poker_DormeRex
                     {
                         case "10":
                             {
-                                // The product is computed in int before it reaches DropBox. With
+                                // The product is computed in long before it reaches DropBox. With
                                 // randBias 0 DropBox is 0, so every paying hand fails its
                                 // threshold and only a high-cards deal can end the loop.
                                 DropBox = 111111 * randBias;

@@ -146,7 +146,7 @@ namespace Poker_DormeRex
         // "Bt6".
         Card_Partial[0] = "Bt";
 
-        System.Random r = new System.Random();
+        System.Random r = Program.Random;
 
         // Both decks hold all 52 suited cards, so the drawn card can equal the dealt one.
         switch (Card_Dealed)
@@ -385,7 +385,7 @@ public class Deal02
         string[] CardArrayName = new string[54];
         int[] a = new int[54];
 
-        System.Random rdm = new System.Random();
+        System.Random rdm = Program.Random;
 
         // FIRST  PASS
         for (int i = 0; i <= 12; i++)
@@ -475,16 +475,17 @@ public class Deal02
         for (int l = 0; l < 7; l++)
         {
             // Seven full reshuffles over indices 0–51 only. Indices 52 and 53 never take part, so
-            // they can never reach index 0.
+            // they can never reach index 0. Markers past those two take the lowest key, -1, so
+            // they never reach index 0 either.
             for (int i = 0; i <= 51; i++)
             {
                 int ranNum = rdm.Next(2147483646);
-                a[i] = ranNum;
+                a[i] = obj1.Cards[i] == "Bf" ? -1 : ranNum;
             }
 
             // Index 0 is whichever entry draws the largest key in the last round, so apart from
-            // tied keys each of indices 0–51 has the same chance. With two single-copy cards
-            // excluded, "Jb" comes out 4 times in 52.
+            // tied keys each unmarked entry in 0–51 has the same chance. With two single-copy
+            // cards excluded, "Jb" comes out 4 times in 52.
             for (int i = 0; i < 51; i++)
                 for (int j = i + 1; j < 52; j++)
                 {
@@ -589,7 +590,7 @@ public class Step05
 
         // This stays the result for null or unknown dealt cards.
         Card_Partial[0] = "Bt";
-        System.Random r = new System.Random();
+        System.Random r = Program.Random;
 
         // Spades, hearts and "Jb" draw from deck A; clubs, diamonds and "Jr" draw from deck B. A
         // dealt heart or diamond can therefore draw itself.
@@ -847,7 +848,7 @@ public class DropBoxGen
         string DropStateST;
         string DropStateCT;
 
-        System.Random rdm = new System.Random();
+        System.Random rdm = Program.Random;
 
         for (int pass = 0; pass < 1; pass++)
         {
@@ -1007,7 +1008,7 @@ public class Deal01
         string[] CardArrayName = new string[54];
         int[] a = new int[54];
 
-        System.Random rdm = new System.Random();
+        System.Random rdm = Program.Random;
 
         // FIRST  PASS
         for (int i = 0; i <= 2; i++)
@@ -1254,7 +1255,7 @@ public class Step04
         string[] Card_Partial = new string[1];
 
         Card_Partial[0] = "Bt";
-        System.Random r = new System.Random();
+        System.Random r = Program.Random;
         // Jokers and ranks 4, 8 and Q use hearts; A, 5, 9 and K use diamonds; 2, 6 and T use
         // spades; 3, 7 and J use clubs. Any other input, null included, returns "Bt".
         switch (Card_Dealed)
@@ -1434,7 +1435,7 @@ public class Step04
 /// </summary>
 public class Deal03
 {
-    private static readonly System.Random rdm = new System.Random();
+    private static readonly System.Random rdm = Program.Random;
 
     public string Card02(ref string PlayerCard01, ref string PlayerCard03, ref string PlayerCard05, ref string PlayerCard07, ref string PlayerCard02)
     {
@@ -1472,6 +1473,12 @@ public class Deal04
 
 public static class Program
 {
+    /// <summary>
+    /// The one generator every deal and draw takes its values from. Generators made anew on each
+    /// call are seeded from the clock, and those made within one tick repeat the same values.
+    /// </summary>
+    internal static readonly System.Random Random = new System.Random();
+
     [System.STAThread]
     public static void Main()
     {

@@ -13,6 +13,10 @@ namespace Poker_DormeRex {
     /// Static, so setting it false silences every instance.
     /// </summary>
     public static bool Enabled = true;
+    /// <summary>
+    /// Keeps the sound that plays on in place after Play returns; the next Play releases it.
+    /// </summary>
+    private static GCHandle playing;
     private byte[] soundBytes;
     private enum Flags { 
       SND_SYNC        = 0,
@@ -28,17 +32,24 @@ namespace Poker_DormeRex {
       SND_RESOURCE    = 0x00040004,
       }
     /// <summary>
-    /// Copies the stream into memory from its current position. The stream must support Length.
+    /// Copies the stream into memory from its current position to its end.
     /// </summary>
     public Sound (Stream soundStream) {
-      this.soundBytes = new byte[soundStream.Length];
-      soundStream.Read (this.soundBytes, 0, (int) soundStream.Length);
+      var copy = new MemoryStream ();
+      soundStream.CopyTo (copy);
+      this.soundBytes = copy.ToArray ();
       }
     public void Play() {
-      // SND_MEMORY passes the sound image itself, and SND_ASYNC returns at once. The return value
+      // SND_MEMORY passes the sound image itself, and SND_ASYNC returns at once, while the sound
+      // still reads it: it stays pinned until the next Play, which stops it. The return value
       // is ignored.
-      if (Sound.Enabled) Sound.WCE_PlaySoundBytes(this.soundBytes,
-        IntPtr.Zero, (int) Flags.SND_MEMORY | (int) Flags.SND_ASYNC);
+      if (Sound.Enabled) {
+        GCHandle pinned = GCHandle.Alloc (this.soundBytes, GCHandleType.Pinned);
+        Sound.WCE_PlaySoundBytes(this.soundBytes,
+          IntPtr.Zero, (int) Flags.SND_MEMORY | (int) Flags.SND_ASYNC);
+        if (playing.IsAllocated) playing.Free ();
+        playing = pinned;
+        }
       }
     }
   }

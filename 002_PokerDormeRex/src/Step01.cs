@@ -17,8 +17,8 @@ namespace Poker_DormeRex
 			// if the two draws in a case are equal.
 			string[] dealer_Card = new string[1];
 			int[] random_array = new int[2];
-			// A new Random with the default clock-based seed is built on every call.
-			System.Random rand = new System.Random ();
+			// The program's one generator, so calls within one clock tick draw different values.
+			System.Random rand = Program.Random;
 			int random_value;
 			
 			// String switch matching is ordinal and case-sensitive, so "jr" matches nothing. A

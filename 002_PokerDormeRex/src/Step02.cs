@@ -22,8 +22,8 @@ namespace Poker_DormeRex
 			// Default for any Card_Dealed no case matches, including null or a different casing.
 			// This way Card_Permutated is always set to a card.
 			dealer_Card[0] = "Bt";
-			// A new clock-seeded Random is built on every call.
-			System.Random rand = new System.Random ();
+			// The program's one generator, so calls within one clock tick draw different values.
+			System.Random rand = Program.Random;
 			int random_value;
 			
 			switch (Card_Dealed) 

@@ -10,6 +10,9 @@ namespace Poker_DormeRex
     /// </summary>
     public class Step03
     {
+        // The keys come from the cryptographic generator, not System.Random. One serves every
+        // call, so no call leaves a generator to be finalized.
+        private static readonly RandomNumberGenerator rnd = RandomNumberGenerator.Create();
 
         public String card(ref String Card_Dealed, ref String Card_Permutated, ref String step_perm)
         {
@@ -27,8 +30,6 @@ namespace Poker_DormeRex
             // Default result. A Card_Dealed that matches no case, including null and "Bf", leaves
             // "Bt" here, and the caller then deals again.
             intnum02[0] = "Bt";
-            // The keys come from the cryptographic generator, not System.Random.
-            RandomNumberGenerator rnd = RandomNumberGenerator.Create();
 
             switch (Card_Dealed)
             {

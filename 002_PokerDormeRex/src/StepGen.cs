@@ -239,7 +239,7 @@ entries[215] = "1";
 
             int[] entriesRandom = new int[216];
 
-            System.Random rdm = new Random();
+            System.Random rdm = Program.Random;
 
             // Each pass draws fresh keys for all 216 positions before sorting.
             for (int t = 0; t < 3; t++)

@@ -40,6 +40,12 @@ namespace PokerDormeRex.Tests
             Assert.Equal(7, Enumerable.Range(1, 7).Count(n => Get<string>("card0" + n + "hold") == "0" || Get<string>("card0" + n + "hold") == "1"));
         }
 
+        /// A drop multiplier times a bias draw of 1 or more is at least 111111 * 1111.
+        private void AssertTheDropBoxTakesTheBiasDraw()
+        {
+            Assert.True(Get<double>("DropBox") >= 111111 * 1111.0);
+        }
+
         /// Shows the form and lets the timer deal and show hands until one has been dealt.
         private void Start()
         {
@@ -58,6 +64,7 @@ namespace PokerDormeRex.Tests
             Assert.True(Get<Timer>("DormeRex_Timer").Enabled);
             Start();
             AssertAHandIsDealt();
+            AssertTheDropBoxTakesTheBiasDraw();
             Assert.Equal("SHUFFLE", Get<string>("PitBoss"));
         }
 
@@ -71,6 +78,7 @@ namespace PokerDormeRex.Tests
             Assert.NotEqual(shown, Cards());
             Assert.False(Get<Timer>("DormeRex_Timer").Enabled);
             AssertAHandIsDealt();
+            AssertTheDropBoxTakesTheBiasDraw();
             Assert.Equal(2, Get<int>("RaiseCounter"));
             Assert.Equal(credits - 50, Get<int>("credits"));
             string[] dealt = Cards();
