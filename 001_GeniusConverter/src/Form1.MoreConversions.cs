@@ -4,8 +4,8 @@ using System.Windows.Forms;
 
 namespace GeniusConverter
 {
-	/// The conversions of categories 0-22 and 30, in the form of those in Form1.3.cs: case n of each
-	/// switch is entry n of the category's unit list.
+	/// The conversions of categories 0-22 and 30, in the form of those in Form1.Conversions.cs:
+	/// case n of each switch is entry n of the category's unit list.
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		/// <summary>
