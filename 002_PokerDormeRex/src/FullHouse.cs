@@ -447,7 +447,7 @@ namespace Poker_DormeRex
 		{
 			// heldCount != 5 is repeated in each of the four suit alternatives. A matching card
 			// found after the cap is reached leaves its flag at "0".
-			if (checked(PlayerCard01 == "As" && heldCount != 5) || checked(PlayerCard01 == "Ah" && heldCount != 5) || checked(PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
+			if ((PlayerCard01 == "As" && heldCount != 5) || (PlayerCard01 == "Ah" && heldCount != 5) || (PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -455,7 +455,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "As" && heldCount != 5) || checked(PlayerCard02 == "Ah" && heldCount != 5) || checked(PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
+			if ((PlayerCard02 == "As" && heldCount != 5) || (PlayerCard02 == "Ah" && heldCount != 5) || (PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -463,7 +463,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "As" && heldCount != 5) || checked(PlayerCard03 == "Ah" && heldCount != 5) || checked(PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
+			if ((PlayerCard03 == "As" && heldCount != 5) || (PlayerCard03 == "Ah" && heldCount != 5) || (PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -471,7 +471,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "As" && heldCount != 5) || checked(PlayerCard04 == "Ah" && heldCount != 5) || checked(PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
+			if ((PlayerCard04 == "As" && heldCount != 5) || (PlayerCard04 == "Ah" && heldCount != 5) || (PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -479,7 +479,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "As" && heldCount != 5) || checked(PlayerCard05 == "Ah" && heldCount != 5) || checked(PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
+			if ((PlayerCard05 == "As" && heldCount != 5) || (PlayerCard05 == "Ah" && heldCount != 5) || (PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -487,7 +487,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "As" && heldCount != 5) || checked(PlayerCard06 == "Ah" && heldCount != 5) || checked(PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
+			if ((PlayerCard06 == "As" && heldCount != 5) || (PlayerCard06 == "Ah" && heldCount != 5) || (PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -495,7 +495,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "As" && heldCount != 5) || checked(PlayerCard07 == "Ah" && heldCount != 5) || checked(PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
+			if ((PlayerCard07 == "As" && heldCount != 5) || (PlayerCard07 == "Ah" && heldCount != 5) || (PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -507,9 +507,9 @@ namespace Poker_DormeRex
 		// Seven slots cannot contain all four cards of two ranks, so at most one of the four-count
 		// blocks runs. It holds four cards and leaves one place for the tiers below. Example: As
 		// Ah Ac Ad Ks Kh Kc holds the four aces and Ks only, giving flags 1111100.
-		if (checked(kings == 4 && jokers >= 0))
+		if (kings == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ks" && heldCount != 5) || checked(PlayerCard01 == "Kh" && heldCount != 5) || checked(PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
+			if ((PlayerCard01 == "Ks" && heldCount != 5) || (PlayerCard01 == "Kh" && heldCount != 5) || (PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -517,7 +517,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ks" && heldCount != 5) || checked(PlayerCard02 == "Kh" && heldCount != 5) || checked(PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
+			if ((PlayerCard02 == "Ks" && heldCount != 5) || (PlayerCard02 == "Kh" && heldCount != 5) || (PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -525,7 +525,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ks" && heldCount != 5) || checked(PlayerCard03 == "Kh" && heldCount != 5) || checked(PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
+			if ((PlayerCard03 == "Ks" && heldCount != 5) || (PlayerCard03 == "Kh" && heldCount != 5) || (PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -533,7 +533,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ks" && heldCount != 5) || checked(PlayerCard04 == "Kh" && heldCount != 5) || checked(PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
+			if ((PlayerCard04 == "Ks" && heldCount != 5) || (PlayerCard04 == "Kh" && heldCount != 5) || (PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -541,7 +541,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ks" && heldCount != 5) || checked(PlayerCard05 == "Kh" && heldCount != 5) || checked(PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
+			if ((PlayerCard05 == "Ks" && heldCount != 5) || (PlayerCard05 == "Kh" && heldCount != 5) || (PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -549,7 +549,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ks" && heldCount != 5) || checked(PlayerCard06 == "Kh" && heldCount != 5) || checked(PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
+			if ((PlayerCard06 == "Ks" && heldCount != 5) || (PlayerCard06 == "Kh" && heldCount != 5) || (PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -557,7 +557,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ks" && heldCount != 5) || checked(PlayerCard07 == "Kh" && heldCount != 5) || checked(PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
+			if ((PlayerCard07 == "Ks" && heldCount != 5) || (PlayerCard07 == "Kh" && heldCount != 5) || (PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -569,9 +569,9 @@ namespace Poker_DormeRex
 		// Same pattern as the aces and kings blocks. The ranks are tried in descending order, so
 		// the order of these blocks is what ranks a higher four-count above a lower one when
 		// places run short.
-		if (checked(queens == 4 && jokers >= 0))
+		if (queens == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Qs" && heldCount != 5) || checked(PlayerCard01 == "Qh" && heldCount != 5) || checked(PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
+			if ((PlayerCard01 == "Qs" && heldCount != 5) || (PlayerCard01 == "Qh" && heldCount != 5) || (PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -579,7 +579,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Qs" && heldCount != 5) || checked(PlayerCard02 == "Qh" && heldCount != 5) || checked(PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
+			if ((PlayerCard02 == "Qs" && heldCount != 5) || (PlayerCard02 == "Qh" && heldCount != 5) || (PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -587,7 +587,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Qs" && heldCount != 5) || checked(PlayerCard03 == "Qh" && heldCount != 5) || checked(PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
+			if ((PlayerCard03 == "Qs" && heldCount != 5) || (PlayerCard03 == "Qh" && heldCount != 5) || (PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -595,7 +595,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Qs" && heldCount != 5) || checked(PlayerCard04 == "Qh" && heldCount != 5) || checked(PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
+			if ((PlayerCard04 == "Qs" && heldCount != 5) || (PlayerCard04 == "Qh" && heldCount != 5) || (PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -603,7 +603,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Qs" && heldCount != 5) || checked(PlayerCard05 == "Qh" && heldCount != 5) || checked(PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
+			if ((PlayerCard05 == "Qs" && heldCount != 5) || (PlayerCard05 == "Qh" && heldCount != 5) || (PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -611,7 +611,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Qs" && heldCount != 5) || checked(PlayerCard06 == "Qh" && heldCount != 5) || checked(PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
+			if ((PlayerCard06 == "Qs" && heldCount != 5) || (PlayerCard06 == "Qh" && heldCount != 5) || (PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -619,7 +619,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Qs" && heldCount != 5) || checked(PlayerCard07 == "Qh" && heldCount != 5) || checked(PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
+			if ((PlayerCard07 == "Qs" && heldCount != 5) || (PlayerCard07 == "Qh" && heldCount != 5) || (PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -628,9 +628,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(jacks == 4 && jokers >= 0))
+		if (jacks == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Js" && heldCount != 5) || checked(PlayerCard01 == "Jh" && heldCount != 5) || checked(PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
+			if ((PlayerCard01 == "Js" && heldCount != 5) || (PlayerCard01 == "Jh" && heldCount != 5) || (PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -638,7 +638,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Js" && heldCount != 5) || checked(PlayerCard02 == "Jh" && heldCount != 5) || checked(PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
+			if ((PlayerCard02 == "Js" && heldCount != 5) || (PlayerCard02 == "Jh" && heldCount != 5) || (PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -646,7 +646,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Js" && heldCount != 5) || checked(PlayerCard03 == "Jh" && heldCount != 5) || checked(PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
+			if ((PlayerCard03 == "Js" && heldCount != 5) || (PlayerCard03 == "Jh" && heldCount != 5) || (PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -654,7 +654,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Js" && heldCount != 5) || checked(PlayerCard04 == "Jh" && heldCount != 5) || checked(PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
+			if ((PlayerCard04 == "Js" && heldCount != 5) || (PlayerCard04 == "Jh" && heldCount != 5) || (PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -662,7 +662,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Js" && heldCount != 5) || checked(PlayerCard05 == "Jh" && heldCount != 5) || checked(PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
+			if ((PlayerCard05 == "Js" && heldCount != 5) || (PlayerCard05 == "Jh" && heldCount != 5) || (PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -670,7 +670,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Js" && heldCount != 5) || checked(PlayerCard06 == "Jh" && heldCount != 5) || checked(PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
+			if ((PlayerCard06 == "Js" && heldCount != 5) || (PlayerCard06 == "Jh" && heldCount != 5) || (PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -678,7 +678,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Js" && heldCount != 5) || checked(PlayerCard07 == "Jh" && heldCount != 5) || checked(PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
+			if ((PlayerCard07 == "Js" && heldCount != 5) || (PlayerCard07 == "Jh" && heldCount != 5) || (PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -687,9 +687,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(tens == 4 && jokers >= 0))
+		if (tens == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ts" && heldCount != 5) || checked(PlayerCard01 == "Th" && heldCount != 5) || checked(PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
+			if ((PlayerCard01 == "Ts" && heldCount != 5) || (PlayerCard01 == "Th" && heldCount != 5) || (PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -697,7 +697,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ts" && heldCount != 5) || checked(PlayerCard02 == "Th" && heldCount != 5) || checked(PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
+			if ((PlayerCard02 == "Ts" && heldCount != 5) || (PlayerCard02 == "Th" && heldCount != 5) || (PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -705,7 +705,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ts" && heldCount != 5) || checked(PlayerCard03 == "Th" && heldCount != 5) || checked(PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
+			if ((PlayerCard03 == "Ts" && heldCount != 5) || (PlayerCard03 == "Th" && heldCount != 5) || (PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -713,7 +713,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ts" && heldCount != 5) || checked(PlayerCard04 == "Th" && heldCount != 5) || checked(PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
+			if ((PlayerCard04 == "Ts" && heldCount != 5) || (PlayerCard04 == "Th" && heldCount != 5) || (PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -721,7 +721,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ts" && heldCount != 5) || checked(PlayerCard05 == "Th" && heldCount != 5) || checked(PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
+			if ((PlayerCard05 == "Ts" && heldCount != 5) || (PlayerCard05 == "Th" && heldCount != 5) || (PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -729,7 +729,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ts" && heldCount != 5) || checked(PlayerCard06 == "Th" && heldCount != 5) || checked(PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
+			if ((PlayerCard06 == "Ts" && heldCount != 5) || (PlayerCard06 == "Th" && heldCount != 5) || (PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -737,7 +737,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ts" && heldCount != 5) || checked(PlayerCard07 == "Th" && heldCount != 5) || checked(PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
+			if ((PlayerCard07 == "Ts" && heldCount != 5) || (PlayerCard07 == "Th" && heldCount != 5) || (PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -746,9 +746,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(nines == 4 && jokers >= 0))
+		if (nines == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "9s" && heldCount != 5) || checked(PlayerCard01 == "9h" && heldCount != 5) || checked(PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
+			if ((PlayerCard01 == "9s" && heldCount != 5) || (PlayerCard01 == "9h" && heldCount != 5) || (PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -756,7 +756,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "9s" && heldCount != 5) || checked(PlayerCard02 == "9h" && heldCount != 5) || checked(PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
+			if ((PlayerCard02 == "9s" && heldCount != 5) || (PlayerCard02 == "9h" && heldCount != 5) || (PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -764,7 +764,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "9s" && heldCount != 5) || checked(PlayerCard03 == "9h" && heldCount != 5) || checked(PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
+			if ((PlayerCard03 == "9s" && heldCount != 5) || (PlayerCard03 == "9h" && heldCount != 5) || (PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -772,7 +772,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "9s" && heldCount != 5) || checked(PlayerCard04 == "9h" && heldCount != 5) || checked(PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
+			if ((PlayerCard04 == "9s" && heldCount != 5) || (PlayerCard04 == "9h" && heldCount != 5) || (PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -780,7 +780,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "9s" && heldCount != 5) || checked(PlayerCard05 == "9h" && heldCount != 5) || checked(PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
+			if ((PlayerCard05 == "9s" && heldCount != 5) || (PlayerCard05 == "9h" && heldCount != 5) || (PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -788,7 +788,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "9s" && heldCount != 5) || checked(PlayerCard06 == "9h" && heldCount != 5) || checked(PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
+			if ((PlayerCard06 == "9s" && heldCount != 5) || (PlayerCard06 == "9h" && heldCount != 5) || (PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -796,7 +796,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "9s" && heldCount != 5) || checked(PlayerCard07 == "9h" && heldCount != 5) || checked(PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
+			if ((PlayerCard07 == "9s" && heldCount != 5) || (PlayerCard07 == "9h" && heldCount != 5) || (PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -805,9 +805,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(eights == 4 && jokers >= 0))
+		if (eights == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "8s" && heldCount != 5) || checked(PlayerCard01 == "8h" && heldCount != 5) || checked(PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
+			if ((PlayerCard01 == "8s" && heldCount != 5) || (PlayerCard01 == "8h" && heldCount != 5) || (PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -815,7 +815,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "8s" && heldCount != 5) || checked(PlayerCard02 == "8h" && heldCount != 5) || checked(PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
+			if ((PlayerCard02 == "8s" && heldCount != 5) || (PlayerCard02 == "8h" && heldCount != 5) || (PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -823,7 +823,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "8s" && heldCount != 5) || checked(PlayerCard03 == "8h" && heldCount != 5) || checked(PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
+			if ((PlayerCard03 == "8s" && heldCount != 5) || (PlayerCard03 == "8h" && heldCount != 5) || (PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -831,7 +831,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "8s" && heldCount != 5) || checked(PlayerCard04 == "8h" && heldCount != 5) || checked(PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
+			if ((PlayerCard04 == "8s" && heldCount != 5) || (PlayerCard04 == "8h" && heldCount != 5) || (PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -839,7 +839,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "8s" && heldCount != 5) || checked(PlayerCard05 == "8h" && heldCount != 5) || checked(PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
+			if ((PlayerCard05 == "8s" && heldCount != 5) || (PlayerCard05 == "8h" && heldCount != 5) || (PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -847,7 +847,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "8s" && heldCount != 5) || checked(PlayerCard06 == "8h" && heldCount != 5) || checked(PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
+			if ((PlayerCard06 == "8s" && heldCount != 5) || (PlayerCard06 == "8h" && heldCount != 5) || (PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -855,7 +855,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "8s" && heldCount != 5) || checked(PlayerCard07 == "8h" && heldCount != 5) || checked(PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
+			if ((PlayerCard07 == "8s" && heldCount != 5) || (PlayerCard07 == "8h" && heldCount != 5) || (PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -864,9 +864,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sevens == 4 && jokers >= 0))
+		if (sevens == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "7s" && heldCount != 5) || checked(PlayerCard01 == "7h" && heldCount != 5) || checked(PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
+			if ((PlayerCard01 == "7s" && heldCount != 5) || (PlayerCard01 == "7h" && heldCount != 5) || (PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -874,7 +874,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "7s" && heldCount != 5) || checked(PlayerCard02 == "7h" && heldCount != 5) || checked(PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
+			if ((PlayerCard02 == "7s" && heldCount != 5) || (PlayerCard02 == "7h" && heldCount != 5) || (PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -882,7 +882,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "7s" && heldCount != 5) || checked(PlayerCard03 == "7h" && heldCount != 5) || checked(PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
+			if ((PlayerCard03 == "7s" && heldCount != 5) || (PlayerCard03 == "7h" && heldCount != 5) || (PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -890,7 +890,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "7s" && heldCount != 5) || checked(PlayerCard04 == "7h" && heldCount != 5) || checked(PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
+			if ((PlayerCard04 == "7s" && heldCount != 5) || (PlayerCard04 == "7h" && heldCount != 5) || (PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -898,7 +898,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "7s" && heldCount != 5) || checked(PlayerCard05 == "7h" && heldCount != 5) || checked(PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
+			if ((PlayerCard05 == "7s" && heldCount != 5) || (PlayerCard05 == "7h" && heldCount != 5) || (PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -906,7 +906,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "7s" && heldCount != 5) || checked(PlayerCard06 == "7h" && heldCount != 5) || checked(PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
+			if ((PlayerCard06 == "7s" && heldCount != 5) || (PlayerCard06 == "7h" && heldCount != 5) || (PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -914,7 +914,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "7s" && heldCount != 5) || checked(PlayerCard07 == "7h" && heldCount != 5) || checked(PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
+			if ((PlayerCard07 == "7s" && heldCount != 5) || (PlayerCard07 == "7h" && heldCount != 5) || (PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -923,9 +923,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sixes == 4 && jokers >= 0))
+		if (sixes == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "6s" && heldCount != 5) || checked(PlayerCard01 == "6h" && heldCount != 5) || checked(PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
+			if ((PlayerCard01 == "6s" && heldCount != 5) || (PlayerCard01 == "6h" && heldCount != 5) || (PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -933,7 +933,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "6s" && heldCount != 5) || checked(PlayerCard02 == "6h" && heldCount != 5) || checked(PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
+			if ((PlayerCard02 == "6s" && heldCount != 5) || (PlayerCard02 == "6h" && heldCount != 5) || (PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -941,7 +941,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "6s" && heldCount != 5) || checked(PlayerCard03 == "6h" && heldCount != 5) || checked(PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
+			if ((PlayerCard03 == "6s" && heldCount != 5) || (PlayerCard03 == "6h" && heldCount != 5) || (PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -949,7 +949,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "6s" && heldCount != 5) || checked(PlayerCard04 == "6h" && heldCount != 5) || checked(PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
+			if ((PlayerCard04 == "6s" && heldCount != 5) || (PlayerCard04 == "6h" && heldCount != 5) || (PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -957,7 +957,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "6s" && heldCount != 5) || checked(PlayerCard05 == "6h" && heldCount != 5) || checked(PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
+			if ((PlayerCard05 == "6s" && heldCount != 5) || (PlayerCard05 == "6h" && heldCount != 5) || (PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -965,7 +965,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "6s" && heldCount != 5) || checked(PlayerCard06 == "6h" && heldCount != 5) || checked(PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
+			if ((PlayerCard06 == "6s" && heldCount != 5) || (PlayerCard06 == "6h" && heldCount != 5) || (PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -973,7 +973,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "6s" && heldCount != 5) || checked(PlayerCard07 == "6h" && heldCount != 5) || checked(PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
+			if ((PlayerCard07 == "6s" && heldCount != 5) || (PlayerCard07 == "6h" && heldCount != 5) || (PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -982,9 +982,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fives == 4 && jokers >= 0))
+		if (fives == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "5s" && heldCount != 5) || checked(PlayerCard01 == "5h" && heldCount != 5) || checked(PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
+			if ((PlayerCard01 == "5s" && heldCount != 5) || (PlayerCard01 == "5h" && heldCount != 5) || (PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -992,7 +992,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "5s" && heldCount != 5) || checked(PlayerCard02 == "5h" && heldCount != 5) || checked(PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
+			if ((PlayerCard02 == "5s" && heldCount != 5) || (PlayerCard02 == "5h" && heldCount != 5) || (PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1000,7 +1000,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "5s" && heldCount != 5) || checked(PlayerCard03 == "5h" && heldCount != 5) || checked(PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
+			if ((PlayerCard03 == "5s" && heldCount != 5) || (PlayerCard03 == "5h" && heldCount != 5) || (PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1008,7 +1008,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "5s" && heldCount != 5) || checked(PlayerCard04 == "5h" && heldCount != 5) || checked(PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
+			if ((PlayerCard04 == "5s" && heldCount != 5) || (PlayerCard04 == "5h" && heldCount != 5) || (PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1016,7 +1016,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "5s" && heldCount != 5) || checked(PlayerCard05 == "5h" && heldCount != 5) || checked(PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
+			if ((PlayerCard05 == "5s" && heldCount != 5) || (PlayerCard05 == "5h" && heldCount != 5) || (PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1024,7 +1024,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "5s" && heldCount != 5) || checked(PlayerCard06 == "5h" && heldCount != 5) || checked(PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
+			if ((PlayerCard06 == "5s" && heldCount != 5) || (PlayerCard06 == "5h" && heldCount != 5) || (PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1032,7 +1032,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "5s" && heldCount != 5) || checked(PlayerCard07 == "5h" && heldCount != 5) || checked(PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
+			if ((PlayerCard07 == "5s" && heldCount != 5) || (PlayerCard07 == "5h" && heldCount != 5) || (PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1041,9 +1041,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fours == 4 && jokers >= 0))
+		if (fours == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "4s" && heldCount != 5) || checked(PlayerCard01 == "4h" && heldCount != 5) || checked(PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
+			if ((PlayerCard01 == "4s" && heldCount != 5) || (PlayerCard01 == "4h" && heldCount != 5) || (PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1051,7 +1051,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "4s" && heldCount != 5) || checked(PlayerCard02 == "4h" && heldCount != 5) || checked(PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
+			if ((PlayerCard02 == "4s" && heldCount != 5) || (PlayerCard02 == "4h" && heldCount != 5) || (PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1059,7 +1059,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "4s" && heldCount != 5) || checked(PlayerCard03 == "4h" && heldCount != 5) || checked(PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
+			if ((PlayerCard03 == "4s" && heldCount != 5) || (PlayerCard03 == "4h" && heldCount != 5) || (PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1067,7 +1067,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "4s" && heldCount != 5) || checked(PlayerCard04 == "4h" && heldCount != 5) || checked(PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
+			if ((PlayerCard04 == "4s" && heldCount != 5) || (PlayerCard04 == "4h" && heldCount != 5) || (PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1075,7 +1075,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "4s" && heldCount != 5) || checked(PlayerCard05 == "4h" && heldCount != 5) || checked(PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
+			if ((PlayerCard05 == "4s" && heldCount != 5) || (PlayerCard05 == "4h" && heldCount != 5) || (PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1083,7 +1083,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "4s" && heldCount != 5) || checked(PlayerCard06 == "4h" && heldCount != 5) || checked(PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
+			if ((PlayerCard06 == "4s" && heldCount != 5) || (PlayerCard06 == "4h" && heldCount != 5) || (PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1091,7 +1091,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "4s" && heldCount != 5) || checked(PlayerCard07 == "4h" && heldCount != 5) || checked(PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
+			if ((PlayerCard07 == "4s" && heldCount != 5) || (PlayerCard07 == "4h" && heldCount != 5) || (PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1100,9 +1100,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(threes == 4 && jokers >= 0))
+		if (threes == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "3s" && heldCount != 5) || checked(PlayerCard01 == "3h" && heldCount != 5) || checked(PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
+			if ((PlayerCard01 == "3s" && heldCount != 5) || (PlayerCard01 == "3h" && heldCount != 5) || (PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1110,7 +1110,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "3s" && heldCount != 5) || checked(PlayerCard02 == "3h" && heldCount != 5) || checked(PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
+			if ((PlayerCard02 == "3s" && heldCount != 5) || (PlayerCard02 == "3h" && heldCount != 5) || (PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1118,7 +1118,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "3s" && heldCount != 5) || checked(PlayerCard03 == "3h" && heldCount != 5) || checked(PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
+			if ((PlayerCard03 == "3s" && heldCount != 5) || (PlayerCard03 == "3h" && heldCount != 5) || (PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1126,7 +1126,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "3s" && heldCount != 5) || checked(PlayerCard04 == "3h" && heldCount != 5) || checked(PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
+			if ((PlayerCard04 == "3s" && heldCount != 5) || (PlayerCard04 == "3h" && heldCount != 5) || (PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1134,7 +1134,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "3s" && heldCount != 5) || checked(PlayerCard05 == "3h" && heldCount != 5) || checked(PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
+			if ((PlayerCard05 == "3s" && heldCount != 5) || (PlayerCard05 == "3h" && heldCount != 5) || (PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1142,7 +1142,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "3s" && heldCount != 5) || checked(PlayerCard06 == "3h" && heldCount != 5) || checked(PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
+			if ((PlayerCard06 == "3s" && heldCount != 5) || (PlayerCard06 == "3h" && heldCount != 5) || (PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1150,7 +1150,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "3s" && heldCount != 5) || checked(PlayerCard07 == "3h" && heldCount != 5) || checked(PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
+			if ((PlayerCard07 == "3s" && heldCount != 5) || (PlayerCard07 == "3h" && heldCount != 5) || (PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1161,9 +1161,9 @@ namespace Poker_DormeRex
 		}
 		// Last four-count block. A hand with four twos reaches here holding nothing yet, because
 		// no higher rank can also have four cards.
-		if (checked(twos == 4 && jokers >= 0))
+		if (twos == 4 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "2s" && heldCount != 5) || checked(PlayerCard01 == "2h" && heldCount != 5) || checked(PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
+			if ((PlayerCard01 == "2s" && heldCount != 5) || (PlayerCard01 == "2h" && heldCount != 5) || (PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1171,7 +1171,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "2s" && heldCount != 5) || checked(PlayerCard02 == "2h" && heldCount != 5) || checked(PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
+			if ((PlayerCard02 == "2s" && heldCount != 5) || (PlayerCard02 == "2h" && heldCount != 5) || (PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1179,7 +1179,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "2s" && heldCount != 5) || checked(PlayerCard03 == "2h" && heldCount != 5) || checked(PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
+			if ((PlayerCard03 == "2s" && heldCount != 5) || (PlayerCard03 == "2h" && heldCount != 5) || (PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1187,7 +1187,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "2s" && heldCount != 5) || checked(PlayerCard04 == "2h" && heldCount != 5) || checked(PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
+			if ((PlayerCard04 == "2s" && heldCount != 5) || (PlayerCard04 == "2h" && heldCount != 5) || (PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1195,7 +1195,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "2s" && heldCount != 5) || checked(PlayerCard05 == "2h" && heldCount != 5) || checked(PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
+			if ((PlayerCard05 == "2s" && heldCount != 5) || (PlayerCard05 == "2h" && heldCount != 5) || (PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1203,7 +1203,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "2s" && heldCount != 5) || checked(PlayerCard06 == "2h" && heldCount != 5) || checked(PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
+			if ((PlayerCard06 == "2s" && heldCount != 5) || (PlayerCard06 == "2h" && heldCount != 5) || (PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1211,7 +1211,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "2s" && heldCount != 5) || checked(PlayerCard07 == "2h" && heldCount != 5) || checked(PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
+			if ((PlayerCard07 == "2s" && heldCount != 5) || (PlayerCard07 == "2h" && heldCount != 5) || (PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1223,9 +1223,9 @@ namespace Poker_DormeRex
 		// Three-count tier. Two three-counts fit in seven cards (3 + 3 = 6), and then the cap
 		// decides. Example: As Ah Ac Ks Kh Kc 2d holds the three aces, then Ks and Kh, reaching 5,
 		// so Kc and 2d stay "0": flags 1111100.
-		if (checked(aces == 3 && jokers >= 0))
+		if (aces == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "As" && heldCount != 5) || checked(PlayerCard01 == "Ah" && heldCount != 5) || checked(PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
+			if ((PlayerCard01 == "As" && heldCount != 5) || (PlayerCard01 == "Ah" && heldCount != 5) || (PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1233,7 +1233,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "As" && heldCount != 5) || checked(PlayerCard02 == "Ah" && heldCount != 5) || checked(PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
+			if ((PlayerCard02 == "As" && heldCount != 5) || (PlayerCard02 == "Ah" && heldCount != 5) || (PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1241,7 +1241,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "As" && heldCount != 5) || checked(PlayerCard03 == "Ah" && heldCount != 5) || checked(PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
+			if ((PlayerCard03 == "As" && heldCount != 5) || (PlayerCard03 == "Ah" && heldCount != 5) || (PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1249,7 +1249,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "As" && heldCount != 5) || checked(PlayerCard04 == "Ah" && heldCount != 5) || checked(PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
+			if ((PlayerCard04 == "As" && heldCount != 5) || (PlayerCard04 == "Ah" && heldCount != 5) || (PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1257,7 +1257,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "As" && heldCount != 5) || checked(PlayerCard05 == "Ah" && heldCount != 5) || checked(PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
+			if ((PlayerCard05 == "As" && heldCount != 5) || (PlayerCard05 == "Ah" && heldCount != 5) || (PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1265,7 +1265,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "As" && heldCount != 5) || checked(PlayerCard06 == "Ah" && heldCount != 5) || checked(PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
+			if ((PlayerCard06 == "As" && heldCount != 5) || (PlayerCard06 == "Ah" && heldCount != 5) || (PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1273,7 +1273,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "As" && heldCount != 5) || checked(PlayerCard07 == "Ah" && heldCount != 5) || checked(PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
+			if ((PlayerCard07 == "As" && heldCount != 5) || (PlayerCard07 == "Ah" && heldCount != 5) || (PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -1284,9 +1284,9 @@ namespace Poker_DormeRex
 		}
 		// Runs after the aces three-count block. If aces already took three places, a kings
 		// three-count gets only two, in slot order.
-		if (checked(kings == 3 && jokers >= 0))
+		if (kings == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ks" && heldCount != 5) || checked(PlayerCard01 == "Kh" && heldCount != 5) || checked(PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
+			if ((PlayerCard01 == "Ks" && heldCount != 5) || (PlayerCard01 == "Kh" && heldCount != 5) || (PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1294,7 +1294,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ks" && heldCount != 5) || checked(PlayerCard02 == "Kh" && heldCount != 5) || checked(PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
+			if ((PlayerCard02 == "Ks" && heldCount != 5) || (PlayerCard02 == "Kh" && heldCount != 5) || (PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1302,7 +1302,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ks" && heldCount != 5) || checked(PlayerCard03 == "Kh" && heldCount != 5) || checked(PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
+			if ((PlayerCard03 == "Ks" && heldCount != 5) || (PlayerCard03 == "Kh" && heldCount != 5) || (PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1310,7 +1310,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ks" && heldCount != 5) || checked(PlayerCard04 == "Kh" && heldCount != 5) || checked(PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
+			if ((PlayerCard04 == "Ks" && heldCount != 5) || (PlayerCard04 == "Kh" && heldCount != 5) || (PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1318,7 +1318,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ks" && heldCount != 5) || checked(PlayerCard05 == "Kh" && heldCount != 5) || checked(PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
+			if ((PlayerCard05 == "Ks" && heldCount != 5) || (PlayerCard05 == "Kh" && heldCount != 5) || (PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1326,7 +1326,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ks" && heldCount != 5) || checked(PlayerCard06 == "Kh" && heldCount != 5) || checked(PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
+			if ((PlayerCard06 == "Ks" && heldCount != 5) || (PlayerCard06 == "Kh" && heldCount != 5) || (PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1334,7 +1334,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ks" && heldCount != 5) || checked(PlayerCard07 == "Kh" && heldCount != 5) || checked(PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
+			if ((PlayerCard07 == "Ks" && heldCount != 5) || (PlayerCard07 == "Kh" && heldCount != 5) || (PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1343,9 +1343,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(queens == 3 && jokers >= 0))
+		if (queens == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Qs" && heldCount != 5) || checked(PlayerCard01 == "Qh" && heldCount != 5) || checked(PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
+			if ((PlayerCard01 == "Qs" && heldCount != 5) || (PlayerCard01 == "Qh" && heldCount != 5) || (PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1353,7 +1353,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Qs" && heldCount != 5) || checked(PlayerCard02 == "Qh" && heldCount != 5) || checked(PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
+			if ((PlayerCard02 == "Qs" && heldCount != 5) || (PlayerCard02 == "Qh" && heldCount != 5) || (PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1361,7 +1361,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Qs" && heldCount != 5) || checked(PlayerCard03 == "Qh" && heldCount != 5) || checked(PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
+			if ((PlayerCard03 == "Qs" && heldCount != 5) || (PlayerCard03 == "Qh" && heldCount != 5) || (PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1369,7 +1369,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Qs" && heldCount != 5) || checked(PlayerCard04 == "Qh" && heldCount != 5) || checked(PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
+			if ((PlayerCard04 == "Qs" && heldCount != 5) || (PlayerCard04 == "Qh" && heldCount != 5) || (PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1377,7 +1377,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Qs" && heldCount != 5) || checked(PlayerCard05 == "Qh" && heldCount != 5) || checked(PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
+			if ((PlayerCard05 == "Qs" && heldCount != 5) || (PlayerCard05 == "Qh" && heldCount != 5) || (PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1385,7 +1385,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Qs" && heldCount != 5) || checked(PlayerCard06 == "Qh" && heldCount != 5) || checked(PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
+			if ((PlayerCard06 == "Qs" && heldCount != 5) || (PlayerCard06 == "Qh" && heldCount != 5) || (PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1393,7 +1393,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Qs" && heldCount != 5) || checked(PlayerCard07 == "Qh" && heldCount != 5) || checked(PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
+			if ((PlayerCard07 == "Qs" && heldCount != 5) || (PlayerCard07 == "Qh" && heldCount != 5) || (PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1402,9 +1402,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(jacks == 3 && jokers >= 0))
+		if (jacks == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Js" && heldCount != 5) || checked(PlayerCard01 == "Jh" && heldCount != 5) || checked(PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
+			if ((PlayerCard01 == "Js" && heldCount != 5) || (PlayerCard01 == "Jh" && heldCount != 5) || (PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1412,7 +1412,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Js" && heldCount != 5) || checked(PlayerCard02 == "Jh" && heldCount != 5) || checked(PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
+			if ((PlayerCard02 == "Js" && heldCount != 5) || (PlayerCard02 == "Jh" && heldCount != 5) || (PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1420,7 +1420,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Js" && heldCount != 5) || checked(PlayerCard03 == "Jh" && heldCount != 5) || checked(PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
+			if ((PlayerCard03 == "Js" && heldCount != 5) || (PlayerCard03 == "Jh" && heldCount != 5) || (PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1428,7 +1428,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Js" && heldCount != 5) || checked(PlayerCard04 == "Jh" && heldCount != 5) || checked(PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
+			if ((PlayerCard04 == "Js" && heldCount != 5) || (PlayerCard04 == "Jh" && heldCount != 5) || (PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1436,7 +1436,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Js" && heldCount != 5) || checked(PlayerCard05 == "Jh" && heldCount != 5) || checked(PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
+			if ((PlayerCard05 == "Js" && heldCount != 5) || (PlayerCard05 == "Jh" && heldCount != 5) || (PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1444,7 +1444,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Js" && heldCount != 5) || checked(PlayerCard06 == "Jh" && heldCount != 5) || checked(PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
+			if ((PlayerCard06 == "Js" && heldCount != 5) || (PlayerCard06 == "Jh" && heldCount != 5) || (PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1452,7 +1452,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Js" && heldCount != 5) || checked(PlayerCard07 == "Jh" && heldCount != 5) || checked(PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
+			if ((PlayerCard07 == "Js" && heldCount != 5) || (PlayerCard07 == "Jh" && heldCount != 5) || (PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -1461,9 +1461,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(tens == 3 && jokers >= 0))
+		if (tens == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ts" && heldCount != 5) || checked(PlayerCard01 == "Th" && heldCount != 5) || checked(PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
+			if ((PlayerCard01 == "Ts" && heldCount != 5) || (PlayerCard01 == "Th" && heldCount != 5) || (PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1471,7 +1471,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ts" && heldCount != 5) || checked(PlayerCard02 == "Th" && heldCount != 5) || checked(PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
+			if ((PlayerCard02 == "Ts" && heldCount != 5) || (PlayerCard02 == "Th" && heldCount != 5) || (PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1479,7 +1479,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ts" && heldCount != 5) || checked(PlayerCard03 == "Th" && heldCount != 5) || checked(PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
+			if ((PlayerCard03 == "Ts" && heldCount != 5) || (PlayerCard03 == "Th" && heldCount != 5) || (PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1487,7 +1487,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ts" && heldCount != 5) || checked(PlayerCard04 == "Th" && heldCount != 5) || checked(PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
+			if ((PlayerCard04 == "Ts" && heldCount != 5) || (PlayerCard04 == "Th" && heldCount != 5) || (PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1495,7 +1495,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ts" && heldCount != 5) || checked(PlayerCard05 == "Th" && heldCount != 5) || checked(PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
+			if ((PlayerCard05 == "Ts" && heldCount != 5) || (PlayerCard05 == "Th" && heldCount != 5) || (PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1503,7 +1503,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ts" && heldCount != 5) || checked(PlayerCard06 == "Th" && heldCount != 5) || checked(PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
+			if ((PlayerCard06 == "Ts" && heldCount != 5) || (PlayerCard06 == "Th" && heldCount != 5) || (PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1511,7 +1511,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ts" && heldCount != 5) || checked(PlayerCard07 == "Th" && heldCount != 5) || checked(PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
+			if ((PlayerCard07 == "Ts" && heldCount != 5) || (PlayerCard07 == "Th" && heldCount != 5) || (PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -1520,9 +1520,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(nines == 3 && jokers >= 0))
+		if (nines == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "9s" && heldCount != 5) || checked(PlayerCard01 == "9h" && heldCount != 5) || checked(PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
+			if ((PlayerCard01 == "9s" && heldCount != 5) || (PlayerCard01 == "9h" && heldCount != 5) || (PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1530,7 +1530,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "9s" && heldCount != 5) || checked(PlayerCard02 == "9h" && heldCount != 5) || checked(PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
+			if ((PlayerCard02 == "9s" && heldCount != 5) || (PlayerCard02 == "9h" && heldCount != 5) || (PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1538,7 +1538,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "9s" && heldCount != 5) || checked(PlayerCard03 == "9h" && heldCount != 5) || checked(PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
+			if ((PlayerCard03 == "9s" && heldCount != 5) || (PlayerCard03 == "9h" && heldCount != 5) || (PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1546,7 +1546,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "9s" && heldCount != 5) || checked(PlayerCard04 == "9h" && heldCount != 5) || checked(PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
+			if ((PlayerCard04 == "9s" && heldCount != 5) || (PlayerCard04 == "9h" && heldCount != 5) || (PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1554,7 +1554,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "9s" && heldCount != 5) || checked(PlayerCard05 == "9h" && heldCount != 5) || checked(PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
+			if ((PlayerCard05 == "9s" && heldCount != 5) || (PlayerCard05 == "9h" && heldCount != 5) || (PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1562,7 +1562,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "9s" && heldCount != 5) || checked(PlayerCard06 == "9h" && heldCount != 5) || checked(PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
+			if ((PlayerCard06 == "9s" && heldCount != 5) || (PlayerCard06 == "9h" && heldCount != 5) || (PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1570,7 +1570,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "9s" && heldCount != 5) || checked(PlayerCard07 == "9h" && heldCount != 5) || checked(PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
+			if ((PlayerCard07 == "9s" && heldCount != 5) || (PlayerCard07 == "9h" && heldCount != 5) || (PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1579,9 +1579,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(eights == 3 && jokers >= 0))
+		if (eights == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "8s" && heldCount != 5) || checked(PlayerCard01 == "8h" && heldCount != 5) || checked(PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
+			if ((PlayerCard01 == "8s" && heldCount != 5) || (PlayerCard01 == "8h" && heldCount != 5) || (PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1589,7 +1589,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "8s" && heldCount != 5) || checked(PlayerCard02 == "8h" && heldCount != 5) || checked(PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
+			if ((PlayerCard02 == "8s" && heldCount != 5) || (PlayerCard02 == "8h" && heldCount != 5) || (PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1597,7 +1597,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "8s" && heldCount != 5) || checked(PlayerCard03 == "8h" && heldCount != 5) || checked(PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
+			if ((PlayerCard03 == "8s" && heldCount != 5) || (PlayerCard03 == "8h" && heldCount != 5) || (PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1605,7 +1605,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "8s" && heldCount != 5) || checked(PlayerCard04 == "8h" && heldCount != 5) || checked(PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
+			if ((PlayerCard04 == "8s" && heldCount != 5) || (PlayerCard04 == "8h" && heldCount != 5) || (PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1613,7 +1613,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "8s" && heldCount != 5) || checked(PlayerCard05 == "8h" && heldCount != 5) || checked(PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
+			if ((PlayerCard05 == "8s" && heldCount != 5) || (PlayerCard05 == "8h" && heldCount != 5) || (PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1621,7 +1621,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "8s" && heldCount != 5) || checked(PlayerCard06 == "8h" && heldCount != 5) || checked(PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
+			if ((PlayerCard06 == "8s" && heldCount != 5) || (PlayerCard06 == "8h" && heldCount != 5) || (PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1629,7 +1629,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "8s" && heldCount != 5) || checked(PlayerCard07 == "8h" && heldCount != 5) || checked(PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
+			if ((PlayerCard07 == "8s" && heldCount != 5) || (PlayerCard07 == "8h" && heldCount != 5) || (PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1638,9 +1638,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sevens == 3 && jokers >= 0))
+		if (sevens == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "7s" && heldCount != 5) || checked(PlayerCard01 == "7h" && heldCount != 5) || checked(PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
+			if ((PlayerCard01 == "7s" && heldCount != 5) || (PlayerCard01 == "7h" && heldCount != 5) || (PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1648,7 +1648,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "7s" && heldCount != 5) || checked(PlayerCard02 == "7h" && heldCount != 5) || checked(PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
+			if ((PlayerCard02 == "7s" && heldCount != 5) || (PlayerCard02 == "7h" && heldCount != 5) || (PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1656,7 +1656,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "7s" && heldCount != 5) || checked(PlayerCard03 == "7h" && heldCount != 5) || checked(PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
+			if ((PlayerCard03 == "7s" && heldCount != 5) || (PlayerCard03 == "7h" && heldCount != 5) || (PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1664,7 +1664,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "7s" && heldCount != 5) || checked(PlayerCard04 == "7h" && heldCount != 5) || checked(PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
+			if ((PlayerCard04 == "7s" && heldCount != 5) || (PlayerCard04 == "7h" && heldCount != 5) || (PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1672,7 +1672,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "7s" && heldCount != 5) || checked(PlayerCard05 == "7h" && heldCount != 5) || checked(PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
+			if ((PlayerCard05 == "7s" && heldCount != 5) || (PlayerCard05 == "7h" && heldCount != 5) || (PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1680,7 +1680,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "7s" && heldCount != 5) || checked(PlayerCard06 == "7h" && heldCount != 5) || checked(PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
+			if ((PlayerCard06 == "7s" && heldCount != 5) || (PlayerCard06 == "7h" && heldCount != 5) || (PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1688,7 +1688,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "7s" && heldCount != 5) || checked(PlayerCard07 == "7h" && heldCount != 5) || checked(PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
+			if ((PlayerCard07 == "7s" && heldCount != 5) || (PlayerCard07 == "7h" && heldCount != 5) || (PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1697,9 +1697,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sixes == 3 && jokers >= 0))
+		if (sixes == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "6s" && heldCount != 5) || checked(PlayerCard01 == "6h" && heldCount != 5) || checked(PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
+			if ((PlayerCard01 == "6s" && heldCount != 5) || (PlayerCard01 == "6h" && heldCount != 5) || (PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1707,7 +1707,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "6s" && heldCount != 5) || checked(PlayerCard02 == "6h" && heldCount != 5) || checked(PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
+			if ((PlayerCard02 == "6s" && heldCount != 5) || (PlayerCard02 == "6h" && heldCount != 5) || (PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1715,7 +1715,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "6s" && heldCount != 5) || checked(PlayerCard03 == "6h" && heldCount != 5) || checked(PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
+			if ((PlayerCard03 == "6s" && heldCount != 5) || (PlayerCard03 == "6h" && heldCount != 5) || (PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1723,7 +1723,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "6s" && heldCount != 5) || checked(PlayerCard04 == "6h" && heldCount != 5) || checked(PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
+			if ((PlayerCard04 == "6s" && heldCount != 5) || (PlayerCard04 == "6h" && heldCount != 5) || (PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1731,7 +1731,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "6s" && heldCount != 5) || checked(PlayerCard05 == "6h" && heldCount != 5) || checked(PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
+			if ((PlayerCard05 == "6s" && heldCount != 5) || (PlayerCard05 == "6h" && heldCount != 5) || (PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1739,7 +1739,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "6s" && heldCount != 5) || checked(PlayerCard06 == "6h" && heldCount != 5) || checked(PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
+			if ((PlayerCard06 == "6s" && heldCount != 5) || (PlayerCard06 == "6h" && heldCount != 5) || (PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1747,7 +1747,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "6s" && heldCount != 5) || checked(PlayerCard07 == "6h" && heldCount != 5) || checked(PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
+			if ((PlayerCard07 == "6s" && heldCount != 5) || (PlayerCard07 == "6h" && heldCount != 5) || (PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1756,9 +1756,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fives == 3 && jokers >= 0))
+		if (fives == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "5s" && heldCount != 5) || checked(PlayerCard01 == "5h" && heldCount != 5) || checked(PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
+			if ((PlayerCard01 == "5s" && heldCount != 5) || (PlayerCard01 == "5h" && heldCount != 5) || (PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1766,7 +1766,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "5s" && heldCount != 5) || checked(PlayerCard02 == "5h" && heldCount != 5) || checked(PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
+			if ((PlayerCard02 == "5s" && heldCount != 5) || (PlayerCard02 == "5h" && heldCount != 5) || (PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1774,7 +1774,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "5s" && heldCount != 5) || checked(PlayerCard03 == "5h" && heldCount != 5) || checked(PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
+			if ((PlayerCard03 == "5s" && heldCount != 5) || (PlayerCard03 == "5h" && heldCount != 5) || (PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1782,7 +1782,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "5s" && heldCount != 5) || checked(PlayerCard04 == "5h" && heldCount != 5) || checked(PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
+			if ((PlayerCard04 == "5s" && heldCount != 5) || (PlayerCard04 == "5h" && heldCount != 5) || (PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1790,7 +1790,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "5s" && heldCount != 5) || checked(PlayerCard05 == "5h" && heldCount != 5) || checked(PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
+			if ((PlayerCard05 == "5s" && heldCount != 5) || (PlayerCard05 == "5h" && heldCount != 5) || (PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1798,7 +1798,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "5s" && heldCount != 5) || checked(PlayerCard06 == "5h" && heldCount != 5) || checked(PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
+			if ((PlayerCard06 == "5s" && heldCount != 5) || (PlayerCard06 == "5h" && heldCount != 5) || (PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1806,7 +1806,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "5s" && heldCount != 5) || checked(PlayerCard07 == "5h" && heldCount != 5) || checked(PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
+			if ((PlayerCard07 == "5s" && heldCount != 5) || (PlayerCard07 == "5h" && heldCount != 5) || (PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1815,9 +1815,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fours == 3 && jokers >= 0))
+		if (fours == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "4s" && heldCount != 5) || checked(PlayerCard01 == "4h" && heldCount != 5) || checked(PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
+			if ((PlayerCard01 == "4s" && heldCount != 5) || (PlayerCard01 == "4h" && heldCount != 5) || (PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1825,7 +1825,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "4s" && heldCount != 5) || checked(PlayerCard02 == "4h" && heldCount != 5) || checked(PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
+			if ((PlayerCard02 == "4s" && heldCount != 5) || (PlayerCard02 == "4h" && heldCount != 5) || (PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1833,7 +1833,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "4s" && heldCount != 5) || checked(PlayerCard03 == "4h" && heldCount != 5) || checked(PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
+			if ((PlayerCard03 == "4s" && heldCount != 5) || (PlayerCard03 == "4h" && heldCount != 5) || (PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1841,7 +1841,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "4s" && heldCount != 5) || checked(PlayerCard04 == "4h" && heldCount != 5) || checked(PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
+			if ((PlayerCard04 == "4s" && heldCount != 5) || (PlayerCard04 == "4h" && heldCount != 5) || (PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1849,7 +1849,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "4s" && heldCount != 5) || checked(PlayerCard05 == "4h" && heldCount != 5) || checked(PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
+			if ((PlayerCard05 == "4s" && heldCount != 5) || (PlayerCard05 == "4h" && heldCount != 5) || (PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1857,7 +1857,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "4s" && heldCount != 5) || checked(PlayerCard06 == "4h" && heldCount != 5) || checked(PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
+			if ((PlayerCard06 == "4s" && heldCount != 5) || (PlayerCard06 == "4h" && heldCount != 5) || (PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1865,7 +1865,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "4s" && heldCount != 5) || checked(PlayerCard07 == "4h" && heldCount != 5) || checked(PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
+			if ((PlayerCard07 == "4s" && heldCount != 5) || (PlayerCard07 == "4h" && heldCount != 5) || (PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1874,9 +1874,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(threes == 3 && jokers >= 0))
+		if (threes == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "3s" && heldCount != 5) || checked(PlayerCard01 == "3h" && heldCount != 5) || checked(PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
+			if ((PlayerCard01 == "3s" && heldCount != 5) || (PlayerCard01 == "3h" && heldCount != 5) || (PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1884,7 +1884,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "3s" && heldCount != 5) || checked(PlayerCard02 == "3h" && heldCount != 5) || checked(PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
+			if ((PlayerCard02 == "3s" && heldCount != 5) || (PlayerCard02 == "3h" && heldCount != 5) || (PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1892,7 +1892,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "3s" && heldCount != 5) || checked(PlayerCard03 == "3h" && heldCount != 5) || checked(PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
+			if ((PlayerCard03 == "3s" && heldCount != 5) || (PlayerCard03 == "3h" && heldCount != 5) || (PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1900,7 +1900,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "3s" && heldCount != 5) || checked(PlayerCard04 == "3h" && heldCount != 5) || checked(PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
+			if ((PlayerCard04 == "3s" && heldCount != 5) || (PlayerCard04 == "3h" && heldCount != 5) || (PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1908,7 +1908,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "3s" && heldCount != 5) || checked(PlayerCard05 == "3h" && heldCount != 5) || checked(PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
+			if ((PlayerCard05 == "3s" && heldCount != 5) || (PlayerCard05 == "3h" && heldCount != 5) || (PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1916,7 +1916,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "3s" && heldCount != 5) || checked(PlayerCard06 == "3h" && heldCount != 5) || checked(PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
+			if ((PlayerCard06 == "3s" && heldCount != 5) || (PlayerCard06 == "3h" && heldCount != 5) || (PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1924,7 +1924,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "3s" && heldCount != 5) || checked(PlayerCard07 == "3h" && heldCount != 5) || checked(PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
+			if ((PlayerCard07 == "3s" && heldCount != 5) || (PlayerCard07 == "3h" && heldCount != 5) || (PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1936,9 +1936,9 @@ namespace Poker_DormeRex
 		// Lowest three-count. It only gets all three of its cards held if at most two places were
 		// used before it, for example by nothing or by a single higher three-count of which it is
 		// the second.
-		if (checked(twos == 3 && jokers >= 0))
+		if (twos == 3 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "2s" && heldCount != 5) || checked(PlayerCard01 == "2h" && heldCount != 5) || checked(PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
+			if ((PlayerCard01 == "2s" && heldCount != 5) || (PlayerCard01 == "2h" && heldCount != 5) || (PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1946,7 +1946,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "2s" && heldCount != 5) || checked(PlayerCard02 == "2h" && heldCount != 5) || checked(PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
+			if ((PlayerCard02 == "2s" && heldCount != 5) || (PlayerCard02 == "2h" && heldCount != 5) || (PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1954,7 +1954,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "2s" && heldCount != 5) || checked(PlayerCard03 == "2h" && heldCount != 5) || checked(PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
+			if ((PlayerCard03 == "2s" && heldCount != 5) || (PlayerCard03 == "2h" && heldCount != 5) || (PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1962,7 +1962,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "2s" && heldCount != 5) || checked(PlayerCard04 == "2h" && heldCount != 5) || checked(PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
+			if ((PlayerCard04 == "2s" && heldCount != 5) || (PlayerCard04 == "2h" && heldCount != 5) || (PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1970,7 +1970,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "2s" && heldCount != 5) || checked(PlayerCard05 == "2h" && heldCount != 5) || checked(PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
+			if ((PlayerCard05 == "2s" && heldCount != 5) || (PlayerCard05 == "2h" && heldCount != 5) || (PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1978,7 +1978,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "2s" && heldCount != 5) || checked(PlayerCard06 == "2h" && heldCount != 5) || checked(PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
+			if ((PlayerCard06 == "2s" && heldCount != 5) || (PlayerCard06 == "2h" && heldCount != 5) || (PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1986,7 +1986,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "2s" && heldCount != 5) || checked(PlayerCard07 == "2h" && heldCount != 5) || checked(PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
+			if ((PlayerCard07 == "2s" && heldCount != 5) || (PlayerCard07 == "2h" && heldCount != 5) || (PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -1999,11 +1999,11 @@ namespace Poker_DormeRex
 		// three-count plus a joker gives four held cards before any pair is considered. Example:
 		// Jr As Ah Ac 9d 9s 2c holds Jr and the three aces, then 9d as the fifth card; 9s is not
 		// held.
-		if (checked(jokers >= 0 && heldCount != 5))
+		if (jokers >= 0 && heldCount != 5)
 		{
 			// Each slot is tested for "Jr" separately. A code repeated in several slots is held in
 			// each of them while it was counted only once above.
-			if (checked(PlayerCard01 == "Jr" && heldCount != 5))
+			if (PlayerCard01 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2011,7 +2011,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Jr" && heldCount != 5))
+			if (PlayerCard02 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2019,7 +2019,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Jr" && heldCount != 5))
+			if (PlayerCard03 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2027,7 +2027,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Jr" && heldCount != 5))
+			if (PlayerCard04 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2035,7 +2035,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Jr" && heldCount != 5))
+			if (PlayerCard05 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2043,7 +2043,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Jr" && heldCount != 5))
+			if (PlayerCard06 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2051,7 +2051,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Jr" && heldCount != 5))
+			if (PlayerCard07 == "Jr" && heldCount != 5)
 			{
 				checked
 				{
@@ -2062,9 +2062,9 @@ namespace Poker_DormeRex
 		}
 		// "Jb" comes after "Jr", so when only one place is left, "Jr" takes it. Example: As Ah Ac
 		// Ks Kh Jr Jb holds the aces and kings, filling 5 before either joker is reached.
-		if (checked(jokers >= 0 && heldCount != 5))
+		if (jokers >= 0 && heldCount != 5)
 		{
-			if (checked(PlayerCard01 == "Jb" && heldCount != 5))
+			if (PlayerCard01 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2072,7 +2072,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Jb" && heldCount != 5))
+			if (PlayerCard02 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2080,7 +2080,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Jb" && heldCount != 5))
+			if (PlayerCard03 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2088,7 +2088,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Jb" && heldCount != 5))
+			if (PlayerCard04 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2096,7 +2096,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Jb" && heldCount != 5))
+			if (PlayerCard05 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2104,7 +2104,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Jb" && heldCount != 5))
+			if (PlayerCard06 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2112,7 +2112,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Jb" && heldCount != 5))
+			if (PlayerCard07 == "Jb" && heldCount != 5)
 			{
 				checked
 				{
@@ -2124,9 +2124,9 @@ namespace Poker_DormeRex
 		// Pair tier, aces first. With three pairs in seven cards, the two highest pairs take four
 		// places and the third gets one card. Example: As Ah Ks Kh Qs Qh 2c holds As Ah Ks Kh Qs:
 		// flags 1111100.
-		if (checked(aces == 2 && jokers >= 0))
+		if (aces == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "As" && heldCount != 5) || checked(PlayerCard01 == "Ah" && heldCount != 5) || checked(PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
+			if ((PlayerCard01 == "As" && heldCount != 5) || (PlayerCard01 == "Ah" && heldCount != 5) || (PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2134,7 +2134,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "As" && heldCount != 5) || checked(PlayerCard02 == "Ah" && heldCount != 5) || checked(PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
+			if ((PlayerCard02 == "As" && heldCount != 5) || (PlayerCard02 == "Ah" && heldCount != 5) || (PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2142,7 +2142,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "As" && heldCount != 5) || checked(PlayerCard03 == "Ah" && heldCount != 5) || checked(PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
+			if ((PlayerCard03 == "As" && heldCount != 5) || (PlayerCard03 == "Ah" && heldCount != 5) || (PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2150,7 +2150,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "As" && heldCount != 5) || checked(PlayerCard04 == "Ah" && heldCount != 5) || checked(PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
+			if ((PlayerCard04 == "As" && heldCount != 5) || (PlayerCard04 == "Ah" && heldCount != 5) || (PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2158,7 +2158,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "As" && heldCount != 5) || checked(PlayerCard05 == "Ah" && heldCount != 5) || checked(PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
+			if ((PlayerCard05 == "As" && heldCount != 5) || (PlayerCard05 == "Ah" && heldCount != 5) || (PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2166,7 +2166,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "As" && heldCount != 5) || checked(PlayerCard06 == "Ah" && heldCount != 5) || checked(PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
+			if ((PlayerCard06 == "As" && heldCount != 5) || (PlayerCard06 == "Ah" && heldCount != 5) || (PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2174,7 +2174,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "As" && heldCount != 5) || checked(PlayerCard07 == "Ah" && heldCount != 5) || checked(PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
+			if ((PlayerCard07 == "As" && heldCount != 5) || (PlayerCard07 == "Ah" && heldCount != 5) || (PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2185,9 +2185,9 @@ namespace Poker_DormeRex
 		}
 		// Runs after the aces pair block. Its cards are held only while places remain, so a kings
 		// pair can be split by the cap when aces and higher tiers have used four places.
-		if (checked(kings == 2 && jokers >= 0))
+		if (kings == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ks" && heldCount != 5) || checked(PlayerCard01 == "Kh" && heldCount != 5) || checked(PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
+			if ((PlayerCard01 == "Ks" && heldCount != 5) || (PlayerCard01 == "Kh" && heldCount != 5) || (PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2195,7 +2195,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ks" && heldCount != 5) || checked(PlayerCard02 == "Kh" && heldCount != 5) || checked(PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
+			if ((PlayerCard02 == "Ks" && heldCount != 5) || (PlayerCard02 == "Kh" && heldCount != 5) || (PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2203,7 +2203,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ks" && heldCount != 5) || checked(PlayerCard03 == "Kh" && heldCount != 5) || checked(PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
+			if ((PlayerCard03 == "Ks" && heldCount != 5) || (PlayerCard03 == "Kh" && heldCount != 5) || (PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2211,7 +2211,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ks" && heldCount != 5) || checked(PlayerCard04 == "Kh" && heldCount != 5) || checked(PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
+			if ((PlayerCard04 == "Ks" && heldCount != 5) || (PlayerCard04 == "Kh" && heldCount != 5) || (PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2219,7 +2219,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ks" && heldCount != 5) || checked(PlayerCard05 == "Kh" && heldCount != 5) || checked(PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
+			if ((PlayerCard05 == "Ks" && heldCount != 5) || (PlayerCard05 == "Kh" && heldCount != 5) || (PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2227,7 +2227,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ks" && heldCount != 5) || checked(PlayerCard06 == "Kh" && heldCount != 5) || checked(PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
+			if ((PlayerCard06 == "Ks" && heldCount != 5) || (PlayerCard06 == "Kh" && heldCount != 5) || (PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2235,7 +2235,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ks" && heldCount != 5) || checked(PlayerCard07 == "Kh" && heldCount != 5) || checked(PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
+			if ((PlayerCard07 == "Ks" && heldCount != 5) || (PlayerCard07 == "Kh" && heldCount != 5) || (PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2244,9 +2244,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(queens == 2 && jokers >= 0))
+		if (queens == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Qs" && heldCount != 5) || checked(PlayerCard01 == "Qh" && heldCount != 5) || checked(PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
+			if ((PlayerCard01 == "Qs" && heldCount != 5) || (PlayerCard01 == "Qh" && heldCount != 5) || (PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2254,7 +2254,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Qs" && heldCount != 5) || checked(PlayerCard02 == "Qh" && heldCount != 5) || checked(PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
+			if ((PlayerCard02 == "Qs" && heldCount != 5) || (PlayerCard02 == "Qh" && heldCount != 5) || (PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2262,7 +2262,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Qs" && heldCount != 5) || checked(PlayerCard03 == "Qh" && heldCount != 5) || checked(PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
+			if ((PlayerCard03 == "Qs" && heldCount != 5) || (PlayerCard03 == "Qh" && heldCount != 5) || (PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2270,7 +2270,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Qs" && heldCount != 5) || checked(PlayerCard04 == "Qh" && heldCount != 5) || checked(PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
+			if ((PlayerCard04 == "Qs" && heldCount != 5) || (PlayerCard04 == "Qh" && heldCount != 5) || (PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2278,7 +2278,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Qs" && heldCount != 5) || checked(PlayerCard05 == "Qh" && heldCount != 5) || checked(PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
+			if ((PlayerCard05 == "Qs" && heldCount != 5) || (PlayerCard05 == "Qh" && heldCount != 5) || (PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2286,7 +2286,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Qs" && heldCount != 5) || checked(PlayerCard06 == "Qh" && heldCount != 5) || checked(PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
+			if ((PlayerCard06 == "Qs" && heldCount != 5) || (PlayerCard06 == "Qh" && heldCount != 5) || (PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2294,7 +2294,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Qs" && heldCount != 5) || checked(PlayerCard07 == "Qh" && heldCount != 5) || checked(PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
+			if ((PlayerCard07 == "Qs" && heldCount != 5) || (PlayerCard07 == "Qh" && heldCount != 5) || (PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2303,9 +2303,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(jacks == 2 && jokers >= 0))
+		if (jacks == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Js" && heldCount != 5) || checked(PlayerCard01 == "Jh" && heldCount != 5) || checked(PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
+			if ((PlayerCard01 == "Js" && heldCount != 5) || (PlayerCard01 == "Jh" && heldCount != 5) || (PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2313,7 +2313,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Js" && heldCount != 5) || checked(PlayerCard02 == "Jh" && heldCount != 5) || checked(PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
+			if ((PlayerCard02 == "Js" && heldCount != 5) || (PlayerCard02 == "Jh" && heldCount != 5) || (PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2321,7 +2321,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Js" && heldCount != 5) || checked(PlayerCard03 == "Jh" && heldCount != 5) || checked(PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
+			if ((PlayerCard03 == "Js" && heldCount != 5) || (PlayerCard03 == "Jh" && heldCount != 5) || (PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2329,7 +2329,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Js" && heldCount != 5) || checked(PlayerCard04 == "Jh" && heldCount != 5) || checked(PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
+			if ((PlayerCard04 == "Js" && heldCount != 5) || (PlayerCard04 == "Jh" && heldCount != 5) || (PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2337,7 +2337,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Js" && heldCount != 5) || checked(PlayerCard05 == "Jh" && heldCount != 5) || checked(PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
+			if ((PlayerCard05 == "Js" && heldCount != 5) || (PlayerCard05 == "Jh" && heldCount != 5) || (PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2345,7 +2345,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Js" && heldCount != 5) || checked(PlayerCard06 == "Jh" && heldCount != 5) || checked(PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
+			if ((PlayerCard06 == "Js" && heldCount != 5) || (PlayerCard06 == "Jh" && heldCount != 5) || (PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2353,7 +2353,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Js" && heldCount != 5) || checked(PlayerCard07 == "Jh" && heldCount != 5) || checked(PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
+			if ((PlayerCard07 == "Js" && heldCount != 5) || (PlayerCard07 == "Jh" && heldCount != 5) || (PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2362,9 +2362,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(tens == 2 && jokers >= 0))
+		if (tens == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ts" && heldCount != 5) || checked(PlayerCard01 == "Th" && heldCount != 5) || checked(PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
+			if ((PlayerCard01 == "Ts" && heldCount != 5) || (PlayerCard01 == "Th" && heldCount != 5) || (PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2372,7 +2372,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ts" && heldCount != 5) || checked(PlayerCard02 == "Th" && heldCount != 5) || checked(PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
+			if ((PlayerCard02 == "Ts" && heldCount != 5) || (PlayerCard02 == "Th" && heldCount != 5) || (PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2380,7 +2380,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ts" && heldCount != 5) || checked(PlayerCard03 == "Th" && heldCount != 5) || checked(PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
+			if ((PlayerCard03 == "Ts" && heldCount != 5) || (PlayerCard03 == "Th" && heldCount != 5) || (PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2388,7 +2388,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ts" && heldCount != 5) || checked(PlayerCard04 == "Th" && heldCount != 5) || checked(PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
+			if ((PlayerCard04 == "Ts" && heldCount != 5) || (PlayerCard04 == "Th" && heldCount != 5) || (PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2396,7 +2396,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ts" && heldCount != 5) || checked(PlayerCard05 == "Th" && heldCount != 5) || checked(PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
+			if ((PlayerCard05 == "Ts" && heldCount != 5) || (PlayerCard05 == "Th" && heldCount != 5) || (PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2404,7 +2404,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ts" && heldCount != 5) || checked(PlayerCard06 == "Th" && heldCount != 5) || checked(PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
+			if ((PlayerCard06 == "Ts" && heldCount != 5) || (PlayerCard06 == "Th" && heldCount != 5) || (PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2412,7 +2412,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ts" && heldCount != 5) || checked(PlayerCard07 == "Th" && heldCount != 5) || checked(PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
+			if ((PlayerCard07 == "Ts" && heldCount != 5) || (PlayerCard07 == "Th" && heldCount != 5) || (PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -2421,9 +2421,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(nines == 2 && jokers >= 0))
+		if (nines == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "9s" && heldCount != 5) || checked(PlayerCard01 == "9h" && heldCount != 5) || checked(PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
+			if ((PlayerCard01 == "9s" && heldCount != 5) || (PlayerCard01 == "9h" && heldCount != 5) || (PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2431,7 +2431,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "9s" && heldCount != 5) || checked(PlayerCard02 == "9h" && heldCount != 5) || checked(PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
+			if ((PlayerCard02 == "9s" && heldCount != 5) || (PlayerCard02 == "9h" && heldCount != 5) || (PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2439,7 +2439,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "9s" && heldCount != 5) || checked(PlayerCard03 == "9h" && heldCount != 5) || checked(PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
+			if ((PlayerCard03 == "9s" && heldCount != 5) || (PlayerCard03 == "9h" && heldCount != 5) || (PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2447,7 +2447,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "9s" && heldCount != 5) || checked(PlayerCard04 == "9h" && heldCount != 5) || checked(PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
+			if ((PlayerCard04 == "9s" && heldCount != 5) || (PlayerCard04 == "9h" && heldCount != 5) || (PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2455,7 +2455,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "9s" && heldCount != 5) || checked(PlayerCard05 == "9h" && heldCount != 5) || checked(PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
+			if ((PlayerCard05 == "9s" && heldCount != 5) || (PlayerCard05 == "9h" && heldCount != 5) || (PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2463,7 +2463,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "9s" && heldCount != 5) || checked(PlayerCard06 == "9h" && heldCount != 5) || checked(PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
+			if ((PlayerCard06 == "9s" && heldCount != 5) || (PlayerCard06 == "9h" && heldCount != 5) || (PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2471,7 +2471,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "9s" && heldCount != 5) || checked(PlayerCard07 == "9h" && heldCount != 5) || checked(PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
+			if ((PlayerCard07 == "9s" && heldCount != 5) || (PlayerCard07 == "9h" && heldCount != 5) || (PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2480,9 +2480,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(eights == 2 && jokers >= 0))
+		if (eights == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "8s" && heldCount != 5) || checked(PlayerCard01 == "8h" && heldCount != 5) || checked(PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
+			if ((PlayerCard01 == "8s" && heldCount != 5) || (PlayerCard01 == "8h" && heldCount != 5) || (PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2490,7 +2490,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "8s" && heldCount != 5) || checked(PlayerCard02 == "8h" && heldCount != 5) || checked(PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
+			if ((PlayerCard02 == "8s" && heldCount != 5) || (PlayerCard02 == "8h" && heldCount != 5) || (PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2498,7 +2498,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "8s" && heldCount != 5) || checked(PlayerCard03 == "8h" && heldCount != 5) || checked(PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
+			if ((PlayerCard03 == "8s" && heldCount != 5) || (PlayerCard03 == "8h" && heldCount != 5) || (PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2506,7 +2506,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "8s" && heldCount != 5) || checked(PlayerCard04 == "8h" && heldCount != 5) || checked(PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
+			if ((PlayerCard04 == "8s" && heldCount != 5) || (PlayerCard04 == "8h" && heldCount != 5) || (PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2514,7 +2514,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "8s" && heldCount != 5) || checked(PlayerCard05 == "8h" && heldCount != 5) || checked(PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
+			if ((PlayerCard05 == "8s" && heldCount != 5) || (PlayerCard05 == "8h" && heldCount != 5) || (PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2522,7 +2522,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "8s" && heldCount != 5) || checked(PlayerCard06 == "8h" && heldCount != 5) || checked(PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
+			if ((PlayerCard06 == "8s" && heldCount != 5) || (PlayerCard06 == "8h" && heldCount != 5) || (PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2530,7 +2530,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "8s" && heldCount != 5) || checked(PlayerCard07 == "8h" && heldCount != 5) || checked(PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
+			if ((PlayerCard07 == "8s" && heldCount != 5) || (PlayerCard07 == "8h" && heldCount != 5) || (PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2539,9 +2539,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sevens == 2 && jokers >= 0))
+		if (sevens == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "7s" && heldCount != 5) || checked(PlayerCard01 == "7h" && heldCount != 5) || checked(PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
+			if ((PlayerCard01 == "7s" && heldCount != 5) || (PlayerCard01 == "7h" && heldCount != 5) || (PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2549,7 +2549,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "7s" && heldCount != 5) || checked(PlayerCard02 == "7h" && heldCount != 5) || checked(PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
+			if ((PlayerCard02 == "7s" && heldCount != 5) || (PlayerCard02 == "7h" && heldCount != 5) || (PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2557,7 +2557,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "7s" && heldCount != 5) || checked(PlayerCard03 == "7h" && heldCount != 5) || checked(PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
+			if ((PlayerCard03 == "7s" && heldCount != 5) || (PlayerCard03 == "7h" && heldCount != 5) || (PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2565,7 +2565,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "7s" && heldCount != 5) || checked(PlayerCard04 == "7h" && heldCount != 5) || checked(PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
+			if ((PlayerCard04 == "7s" && heldCount != 5) || (PlayerCard04 == "7h" && heldCount != 5) || (PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2573,7 +2573,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "7s" && heldCount != 5) || checked(PlayerCard05 == "7h" && heldCount != 5) || checked(PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
+			if ((PlayerCard05 == "7s" && heldCount != 5) || (PlayerCard05 == "7h" && heldCount != 5) || (PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2581,7 +2581,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "7s" && heldCount != 5) || checked(PlayerCard06 == "7h" && heldCount != 5) || checked(PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
+			if ((PlayerCard06 == "7s" && heldCount != 5) || (PlayerCard06 == "7h" && heldCount != 5) || (PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2589,7 +2589,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "7s" && heldCount != 5) || checked(PlayerCard07 == "7h" && heldCount != 5) || checked(PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
+			if ((PlayerCard07 == "7s" && heldCount != 5) || (PlayerCard07 == "7h" && heldCount != 5) || (PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2598,9 +2598,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sixes == 2 && jokers >= 0))
+		if (sixes == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "6s" && heldCount != 5) || checked(PlayerCard01 == "6h" && heldCount != 5) || checked(PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
+			if ((PlayerCard01 == "6s" && heldCount != 5) || (PlayerCard01 == "6h" && heldCount != 5) || (PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2608,7 +2608,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "6s" && heldCount != 5) || checked(PlayerCard02 == "6h" && heldCount != 5) || checked(PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
+			if ((PlayerCard02 == "6s" && heldCount != 5) || (PlayerCard02 == "6h" && heldCount != 5) || (PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2616,7 +2616,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "6s" && heldCount != 5) || checked(PlayerCard03 == "6h" && heldCount != 5) || checked(PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
+			if ((PlayerCard03 == "6s" && heldCount != 5) || (PlayerCard03 == "6h" && heldCount != 5) || (PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2624,7 +2624,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "6s" && heldCount != 5) || checked(PlayerCard04 == "6h" && heldCount != 5) || checked(PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
+			if ((PlayerCard04 == "6s" && heldCount != 5) || (PlayerCard04 == "6h" && heldCount != 5) || (PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2632,7 +2632,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "6s" && heldCount != 5) || checked(PlayerCard05 == "6h" && heldCount != 5) || checked(PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
+			if ((PlayerCard05 == "6s" && heldCount != 5) || (PlayerCard05 == "6h" && heldCount != 5) || (PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2640,7 +2640,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "6s" && heldCount != 5) || checked(PlayerCard06 == "6h" && heldCount != 5) || checked(PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
+			if ((PlayerCard06 == "6s" && heldCount != 5) || (PlayerCard06 == "6h" && heldCount != 5) || (PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2648,7 +2648,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "6s" && heldCount != 5) || checked(PlayerCard07 == "6h" && heldCount != 5) || checked(PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
+			if ((PlayerCard07 == "6s" && heldCount != 5) || (PlayerCard07 == "6h" && heldCount != 5) || (PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2657,9 +2657,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fives == 2 && jokers >= 0))
+		if (fives == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "5s" && heldCount != 5) || checked(PlayerCard01 == "5h" && heldCount != 5) || checked(PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
+			if ((PlayerCard01 == "5s" && heldCount != 5) || (PlayerCard01 == "5h" && heldCount != 5) || (PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2667,7 +2667,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "5s" && heldCount != 5) || checked(PlayerCard02 == "5h" && heldCount != 5) || checked(PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
+			if ((PlayerCard02 == "5s" && heldCount != 5) || (PlayerCard02 == "5h" && heldCount != 5) || (PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2675,7 +2675,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "5s" && heldCount != 5) || checked(PlayerCard03 == "5h" && heldCount != 5) || checked(PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
+			if ((PlayerCard03 == "5s" && heldCount != 5) || (PlayerCard03 == "5h" && heldCount != 5) || (PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2683,7 +2683,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "5s" && heldCount != 5) || checked(PlayerCard04 == "5h" && heldCount != 5) || checked(PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
+			if ((PlayerCard04 == "5s" && heldCount != 5) || (PlayerCard04 == "5h" && heldCount != 5) || (PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2691,7 +2691,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "5s" && heldCount != 5) || checked(PlayerCard05 == "5h" && heldCount != 5) || checked(PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
+			if ((PlayerCard05 == "5s" && heldCount != 5) || (PlayerCard05 == "5h" && heldCount != 5) || (PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2699,7 +2699,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "5s" && heldCount != 5) || checked(PlayerCard06 == "5h" && heldCount != 5) || checked(PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
+			if ((PlayerCard06 == "5s" && heldCount != 5) || (PlayerCard06 == "5h" && heldCount != 5) || (PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2707,7 +2707,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "5s" && heldCount != 5) || checked(PlayerCard07 == "5h" && heldCount != 5) || checked(PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
+			if ((PlayerCard07 == "5s" && heldCount != 5) || (PlayerCard07 == "5h" && heldCount != 5) || (PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2716,9 +2716,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fours == 2 && jokers >= 0))
+		if (fours == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "4s" && heldCount != 5) || checked(PlayerCard01 == "4h" && heldCount != 5) || checked(PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
+			if ((PlayerCard01 == "4s" && heldCount != 5) || (PlayerCard01 == "4h" && heldCount != 5) || (PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2726,7 +2726,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "4s" && heldCount != 5) || checked(PlayerCard02 == "4h" && heldCount != 5) || checked(PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
+			if ((PlayerCard02 == "4s" && heldCount != 5) || (PlayerCard02 == "4h" && heldCount != 5) || (PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2734,7 +2734,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "4s" && heldCount != 5) || checked(PlayerCard03 == "4h" && heldCount != 5) || checked(PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
+			if ((PlayerCard03 == "4s" && heldCount != 5) || (PlayerCard03 == "4h" && heldCount != 5) || (PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2742,7 +2742,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "4s" && heldCount != 5) || checked(PlayerCard04 == "4h" && heldCount != 5) || checked(PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
+			if ((PlayerCard04 == "4s" && heldCount != 5) || (PlayerCard04 == "4h" && heldCount != 5) || (PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2750,7 +2750,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "4s" && heldCount != 5) || checked(PlayerCard05 == "4h" && heldCount != 5) || checked(PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
+			if ((PlayerCard05 == "4s" && heldCount != 5) || (PlayerCard05 == "4h" && heldCount != 5) || (PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2758,7 +2758,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "4s" && heldCount != 5) || checked(PlayerCard06 == "4h" && heldCount != 5) || checked(PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
+			if ((PlayerCard06 == "4s" && heldCount != 5) || (PlayerCard06 == "4h" && heldCount != 5) || (PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2766,7 +2766,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "4s" && heldCount != 5) || checked(PlayerCard07 == "4h" && heldCount != 5) || checked(PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
+			if ((PlayerCard07 == "4s" && heldCount != 5) || (PlayerCard07 == "4h" && heldCount != 5) || (PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2775,9 +2775,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(threes == 2 && jokers >= 0))
+		if (threes == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "3s" && heldCount != 5) || checked(PlayerCard01 == "3h" && heldCount != 5) || checked(PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
+			if ((PlayerCard01 == "3s" && heldCount != 5) || (PlayerCard01 == "3h" && heldCount != 5) || (PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2785,7 +2785,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "3s" && heldCount != 5) || checked(PlayerCard02 == "3h" && heldCount != 5) || checked(PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
+			if ((PlayerCard02 == "3s" && heldCount != 5) || (PlayerCard02 == "3h" && heldCount != 5) || (PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2793,7 +2793,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "3s" && heldCount != 5) || checked(PlayerCard03 == "3h" && heldCount != 5) || checked(PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
+			if ((PlayerCard03 == "3s" && heldCount != 5) || (PlayerCard03 == "3h" && heldCount != 5) || (PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2801,7 +2801,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "3s" && heldCount != 5) || checked(PlayerCard04 == "3h" && heldCount != 5) || checked(PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
+			if ((PlayerCard04 == "3s" && heldCount != 5) || (PlayerCard04 == "3h" && heldCount != 5) || (PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2809,7 +2809,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "3s" && heldCount != 5) || checked(PlayerCard05 == "3h" && heldCount != 5) || checked(PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
+			if ((PlayerCard05 == "3s" && heldCount != 5) || (PlayerCard05 == "3h" && heldCount != 5) || (PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2817,7 +2817,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "3s" && heldCount != 5) || checked(PlayerCard06 == "3h" && heldCount != 5) || checked(PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
+			if ((PlayerCard06 == "3s" && heldCount != 5) || (PlayerCard06 == "3h" && heldCount != 5) || (PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2825,7 +2825,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "3s" && heldCount != 5) || checked(PlayerCard07 == "3h" && heldCount != 5) || checked(PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
+			if ((PlayerCard07 == "3s" && heldCount != 5) || (PlayerCard07 == "3h" && heldCount != 5) || (PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2836,9 +2836,9 @@ namespace Poker_DormeRex
 		}
 		// Last pair block. A pair of twos is held only if fewer than four places were used by
 		// three-counts, jokers and higher pairs.
-		if (checked(twos == 2 && jokers >= 0))
+		if (twos == 2 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "2s" && heldCount != 5) || checked(PlayerCard01 == "2h" && heldCount != 5) || checked(PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
+			if ((PlayerCard01 == "2s" && heldCount != 5) || (PlayerCard01 == "2h" && heldCount != 5) || (PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2846,7 +2846,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "2s" && heldCount != 5) || checked(PlayerCard02 == "2h" && heldCount != 5) || checked(PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
+			if ((PlayerCard02 == "2s" && heldCount != 5) || (PlayerCard02 == "2h" && heldCount != 5) || (PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2854,7 +2854,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "2s" && heldCount != 5) || checked(PlayerCard03 == "2h" && heldCount != 5) || checked(PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
+			if ((PlayerCard03 == "2s" && heldCount != 5) || (PlayerCard03 == "2h" && heldCount != 5) || (PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2862,7 +2862,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "2s" && heldCount != 5) || checked(PlayerCard04 == "2h" && heldCount != 5) || checked(PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
+			if ((PlayerCard04 == "2s" && heldCount != 5) || (PlayerCard04 == "2h" && heldCount != 5) || (PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2870,7 +2870,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "2s" && heldCount != 5) || checked(PlayerCard05 == "2h" && heldCount != 5) || checked(PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
+			if ((PlayerCard05 == "2s" && heldCount != 5) || (PlayerCard05 == "2h" && heldCount != 5) || (PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2878,7 +2878,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "2s" && heldCount != 5) || checked(PlayerCard06 == "2h" && heldCount != 5) || checked(PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
+			if ((PlayerCard06 == "2s" && heldCount != 5) || (PlayerCard06 == "2h" && heldCount != 5) || (PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2886,7 +2886,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "2s" && heldCount != 5) || checked(PlayerCard07 == "2h" && heldCount != 5) || checked(PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
+			if ((PlayerCard07 == "2s" && heldCount != 5) || (PlayerCard07 == "2h" && heldCount != 5) || (PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -2898,11 +2898,11 @@ namespace Poker_DormeRex
 		// One-count tier fills whatever places remain, highest rank first. With seven different
 		// ranks and no jokers, the five highest cards are held whatever their slots. Example: 2c
 		// As 7h Kd 3d 9c 5s holds As, Kd, 9c, 7h, 5s, giving flags 0111011.
-		if (checked(aces == 1 && jokers >= 0))
+		if (aces == 1 && jokers >= 0)
 		{
 			// A code repeated in two slots counts as one ace, so aces == 1 holds, and both slots
 			// match here. Both are held if places remain.
-			if (checked(PlayerCard01 == "As" && heldCount != 5) || checked(PlayerCard01 == "Ah" && heldCount != 5) || checked(PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
+			if ((PlayerCard01 == "As" && heldCount != 5) || (PlayerCard01 == "Ah" && heldCount != 5) || (PlayerCard01 == "Ac" && heldCount != 5) || (PlayerCard01 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2910,7 +2910,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "As" && heldCount != 5) || checked(PlayerCard02 == "Ah" && heldCount != 5) || checked(PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
+			if ((PlayerCard02 == "As" && heldCount != 5) || (PlayerCard02 == "Ah" && heldCount != 5) || (PlayerCard02 == "Ac" && heldCount != 5) || (PlayerCard02 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2918,7 +2918,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "As" && heldCount != 5) || checked(PlayerCard03 == "Ah" && heldCount != 5) || checked(PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
+			if ((PlayerCard03 == "As" && heldCount != 5) || (PlayerCard03 == "Ah" && heldCount != 5) || (PlayerCard03 == "Ac" && heldCount != 5) || (PlayerCard03 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2926,7 +2926,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "As" && heldCount != 5) || checked(PlayerCard04 == "Ah" && heldCount != 5) || checked(PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
+			if ((PlayerCard04 == "As" && heldCount != 5) || (PlayerCard04 == "Ah" && heldCount != 5) || (PlayerCard04 == "Ac" && heldCount != 5) || (PlayerCard04 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2934,7 +2934,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "As" && heldCount != 5) || checked(PlayerCard05 == "Ah" && heldCount != 5) || checked(PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
+			if ((PlayerCard05 == "As" && heldCount != 5) || (PlayerCard05 == "Ah" && heldCount != 5) || (PlayerCard05 == "Ac" && heldCount != 5) || (PlayerCard05 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2942,7 +2942,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "As" && heldCount != 5) || checked(PlayerCard06 == "Ah" && heldCount != 5) || checked(PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
+			if ((PlayerCard06 == "As" && heldCount != 5) || (PlayerCard06 == "Ah" && heldCount != 5) || (PlayerCard06 == "Ac" && heldCount != 5) || (PlayerCard06 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2950,7 +2950,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "As" && heldCount != 5) || checked(PlayerCard07 == "Ah" && heldCount != 5) || checked(PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
+			if ((PlayerCard07 == "As" && heldCount != 5) || (PlayerCard07 == "Ah" && heldCount != 5) || (PlayerCard07 == "Ac" && heldCount != 5) || (PlayerCard07 == "Ad" && heldCount != 5))
 			{
 				checked
 				{
@@ -2959,9 +2959,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(kings == 1 && jokers >= 0))
+		if (kings == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ks" && heldCount != 5) || checked(PlayerCard01 == "Kh" && heldCount != 5) || checked(PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
+			if ((PlayerCard01 == "Ks" && heldCount != 5) || (PlayerCard01 == "Kh" && heldCount != 5) || (PlayerCard01 == "Kc" && heldCount != 5) || (PlayerCard01 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2969,7 +2969,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ks" && heldCount != 5) || checked(PlayerCard02 == "Kh" && heldCount != 5) || checked(PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
+			if ((PlayerCard02 == "Ks" && heldCount != 5) || (PlayerCard02 == "Kh" && heldCount != 5) || (PlayerCard02 == "Kc" && heldCount != 5) || (PlayerCard02 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2977,7 +2977,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ks" && heldCount != 5) || checked(PlayerCard03 == "Kh" && heldCount != 5) || checked(PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
+			if ((PlayerCard03 == "Ks" && heldCount != 5) || (PlayerCard03 == "Kh" && heldCount != 5) || (PlayerCard03 == "Kc" && heldCount != 5) || (PlayerCard03 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2985,7 +2985,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ks" && heldCount != 5) || checked(PlayerCard04 == "Kh" && heldCount != 5) || checked(PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
+			if ((PlayerCard04 == "Ks" && heldCount != 5) || (PlayerCard04 == "Kh" && heldCount != 5) || (PlayerCard04 == "Kc" && heldCount != 5) || (PlayerCard04 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -2993,7 +2993,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ks" && heldCount != 5) || checked(PlayerCard05 == "Kh" && heldCount != 5) || checked(PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
+			if ((PlayerCard05 == "Ks" && heldCount != 5) || (PlayerCard05 == "Kh" && heldCount != 5) || (PlayerCard05 == "Kc" && heldCount != 5) || (PlayerCard05 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3001,7 +3001,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ks" && heldCount != 5) || checked(PlayerCard06 == "Kh" && heldCount != 5) || checked(PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
+			if ((PlayerCard06 == "Ks" && heldCount != 5) || (PlayerCard06 == "Kh" && heldCount != 5) || (PlayerCard06 == "Kc" && heldCount != 5) || (PlayerCard06 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3009,7 +3009,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ks" && heldCount != 5) || checked(PlayerCard07 == "Kh" && heldCount != 5) || checked(PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
+			if ((PlayerCard07 == "Ks" && heldCount != 5) || (PlayerCard07 == "Kh" && heldCount != 5) || (PlayerCard07 == "Kc" && heldCount != 5) || (PlayerCard07 == "Kd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3018,9 +3018,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(queens == 1 && jokers >= 0))
+		if (queens == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Qs" && heldCount != 5) || checked(PlayerCard01 == "Qh" && heldCount != 5) || checked(PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
+			if ((PlayerCard01 == "Qs" && heldCount != 5) || (PlayerCard01 == "Qh" && heldCount != 5) || (PlayerCard01 == "Qc" && heldCount != 5) || (PlayerCard01 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3028,7 +3028,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Qs" && heldCount != 5) || checked(PlayerCard02 == "Qh" && heldCount != 5) || checked(PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
+			if ((PlayerCard02 == "Qs" && heldCount != 5) || (PlayerCard02 == "Qh" && heldCount != 5) || (PlayerCard02 == "Qc" && heldCount != 5) || (PlayerCard02 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3036,7 +3036,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Qs" && heldCount != 5) || checked(PlayerCard03 == "Qh" && heldCount != 5) || checked(PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
+			if ((PlayerCard03 == "Qs" && heldCount != 5) || (PlayerCard03 == "Qh" && heldCount != 5) || (PlayerCard03 == "Qc" && heldCount != 5) || (PlayerCard03 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3044,7 +3044,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Qs" && heldCount != 5) || checked(PlayerCard04 == "Qh" && heldCount != 5) || checked(PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
+			if ((PlayerCard04 == "Qs" && heldCount != 5) || (PlayerCard04 == "Qh" && heldCount != 5) || (PlayerCard04 == "Qc" && heldCount != 5) || (PlayerCard04 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3052,7 +3052,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Qs" && heldCount != 5) || checked(PlayerCard05 == "Qh" && heldCount != 5) || checked(PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
+			if ((PlayerCard05 == "Qs" && heldCount != 5) || (PlayerCard05 == "Qh" && heldCount != 5) || (PlayerCard05 == "Qc" && heldCount != 5) || (PlayerCard05 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3060,7 +3060,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Qs" && heldCount != 5) || checked(PlayerCard06 == "Qh" && heldCount != 5) || checked(PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
+			if ((PlayerCard06 == "Qs" && heldCount != 5) || (PlayerCard06 == "Qh" && heldCount != 5) || (PlayerCard06 == "Qc" && heldCount != 5) || (PlayerCard06 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3068,7 +3068,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Qs" && heldCount != 5) || checked(PlayerCard07 == "Qh" && heldCount != 5) || checked(PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
+			if ((PlayerCard07 == "Qs" && heldCount != 5) || (PlayerCard07 == "Qh" && heldCount != 5) || (PlayerCard07 == "Qc" && heldCount != 5) || (PlayerCard07 == "Qd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3077,9 +3077,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(jacks == 1 && jokers >= 0))
+		if (jacks == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Js" && heldCount != 5) || checked(PlayerCard01 == "Jh" && heldCount != 5) || checked(PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
+			if ((PlayerCard01 == "Js" && heldCount != 5) || (PlayerCard01 == "Jh" && heldCount != 5) || (PlayerCard01 == "Jc" && heldCount != 5) || (PlayerCard01 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3087,7 +3087,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Js" && heldCount != 5) || checked(PlayerCard02 == "Jh" && heldCount != 5) || checked(PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
+			if ((PlayerCard02 == "Js" && heldCount != 5) || (PlayerCard02 == "Jh" && heldCount != 5) || (PlayerCard02 == "Jc" && heldCount != 5) || (PlayerCard02 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3095,7 +3095,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Js" && heldCount != 5) || checked(PlayerCard03 == "Jh" && heldCount != 5) || checked(PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
+			if ((PlayerCard03 == "Js" && heldCount != 5) || (PlayerCard03 == "Jh" && heldCount != 5) || (PlayerCard03 == "Jc" && heldCount != 5) || (PlayerCard03 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3103,7 +3103,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Js" && heldCount != 5) || checked(PlayerCard04 == "Jh" && heldCount != 5) || checked(PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
+			if ((PlayerCard04 == "Js" && heldCount != 5) || (PlayerCard04 == "Jh" && heldCount != 5) || (PlayerCard04 == "Jc" && heldCount != 5) || (PlayerCard04 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3111,7 +3111,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Js" && heldCount != 5) || checked(PlayerCard05 == "Jh" && heldCount != 5) || checked(PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
+			if ((PlayerCard05 == "Js" && heldCount != 5) || (PlayerCard05 == "Jh" && heldCount != 5) || (PlayerCard05 == "Jc" && heldCount != 5) || (PlayerCard05 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3119,7 +3119,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Js" && heldCount != 5) || checked(PlayerCard06 == "Jh" && heldCount != 5) || checked(PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
+			if ((PlayerCard06 == "Js" && heldCount != 5) || (PlayerCard06 == "Jh" && heldCount != 5) || (PlayerCard06 == "Jc" && heldCount != 5) || (PlayerCard06 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3127,7 +3127,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Js" && heldCount != 5) || checked(PlayerCard07 == "Jh" && heldCount != 5) || checked(PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
+			if ((PlayerCard07 == "Js" && heldCount != 5) || (PlayerCard07 == "Jh" && heldCount != 5) || (PlayerCard07 == "Jc" && heldCount != 5) || (PlayerCard07 == "Jd" && heldCount != 5))
 			{
 				checked
 				{
@@ -3136,9 +3136,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(tens == 1 && jokers >= 0))
+		if (tens == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "Ts" && heldCount != 5) || checked(PlayerCard01 == "Th" && heldCount != 5) || checked(PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
+			if ((PlayerCard01 == "Ts" && heldCount != 5) || (PlayerCard01 == "Th" && heldCount != 5) || (PlayerCard01 == "Tc" && heldCount != 5) || (PlayerCard01 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3146,7 +3146,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "Ts" && heldCount != 5) || checked(PlayerCard02 == "Th" && heldCount != 5) || checked(PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
+			if ((PlayerCard02 == "Ts" && heldCount != 5) || (PlayerCard02 == "Th" && heldCount != 5) || (PlayerCard02 == "Tc" && heldCount != 5) || (PlayerCard02 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3154,7 +3154,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "Ts" && heldCount != 5) || checked(PlayerCard03 == "Th" && heldCount != 5) || checked(PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
+			if ((PlayerCard03 == "Ts" && heldCount != 5) || (PlayerCard03 == "Th" && heldCount != 5) || (PlayerCard03 == "Tc" && heldCount != 5) || (PlayerCard03 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3162,7 +3162,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "Ts" && heldCount != 5) || checked(PlayerCard04 == "Th" && heldCount != 5) || checked(PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
+			if ((PlayerCard04 == "Ts" && heldCount != 5) || (PlayerCard04 == "Th" && heldCount != 5) || (PlayerCard04 == "Tc" && heldCount != 5) || (PlayerCard04 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3170,7 +3170,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "Ts" && heldCount != 5) || checked(PlayerCard05 == "Th" && heldCount != 5) || checked(PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
+			if ((PlayerCard05 == "Ts" && heldCount != 5) || (PlayerCard05 == "Th" && heldCount != 5) || (PlayerCard05 == "Tc" && heldCount != 5) || (PlayerCard05 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3178,7 +3178,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "Ts" && heldCount != 5) || checked(PlayerCard06 == "Th" && heldCount != 5) || checked(PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
+			if ((PlayerCard06 == "Ts" && heldCount != 5) || (PlayerCard06 == "Th" && heldCount != 5) || (PlayerCard06 == "Tc" && heldCount != 5) || (PlayerCard06 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3186,7 +3186,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "Ts" && heldCount != 5) || checked(PlayerCard07 == "Th" && heldCount != 5) || checked(PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
+			if ((PlayerCard07 == "Ts" && heldCount != 5) || (PlayerCard07 == "Th" && heldCount != 5) || (PlayerCard07 == "Tc" && heldCount != 5) || (PlayerCard07 == "Td" && heldCount != 5))
 			{
 				checked
 				{
@@ -3195,9 +3195,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(nines == 1 && jokers >= 0))
+		if (nines == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "9s" && heldCount != 5) || checked(PlayerCard01 == "9h" && heldCount != 5) || checked(PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
+			if ((PlayerCard01 == "9s" && heldCount != 5) || (PlayerCard01 == "9h" && heldCount != 5) || (PlayerCard01 == "9c" && heldCount != 5) || (PlayerCard01 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3205,7 +3205,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "9s" && heldCount != 5) || checked(PlayerCard02 == "9h" && heldCount != 5) || checked(PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
+			if ((PlayerCard02 == "9s" && heldCount != 5) || (PlayerCard02 == "9h" && heldCount != 5) || (PlayerCard02 == "9c" && heldCount != 5) || (PlayerCard02 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3213,7 +3213,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "9s" && heldCount != 5) || checked(PlayerCard03 == "9h" && heldCount != 5) || checked(PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
+			if ((PlayerCard03 == "9s" && heldCount != 5) || (PlayerCard03 == "9h" && heldCount != 5) || (PlayerCard03 == "9c" && heldCount != 5) || (PlayerCard03 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3221,7 +3221,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "9s" && heldCount != 5) || checked(PlayerCard04 == "9h" && heldCount != 5) || checked(PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
+			if ((PlayerCard04 == "9s" && heldCount != 5) || (PlayerCard04 == "9h" && heldCount != 5) || (PlayerCard04 == "9c" && heldCount != 5) || (PlayerCard04 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3229,7 +3229,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "9s" && heldCount != 5) || checked(PlayerCard05 == "9h" && heldCount != 5) || checked(PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
+			if ((PlayerCard05 == "9s" && heldCount != 5) || (PlayerCard05 == "9h" && heldCount != 5) || (PlayerCard05 == "9c" && heldCount != 5) || (PlayerCard05 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3237,7 +3237,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "9s" && heldCount != 5) || checked(PlayerCard06 == "9h" && heldCount != 5) || checked(PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
+			if ((PlayerCard06 == "9s" && heldCount != 5) || (PlayerCard06 == "9h" && heldCount != 5) || (PlayerCard06 == "9c" && heldCount != 5) || (PlayerCard06 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3245,7 +3245,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "9s" && heldCount != 5) || checked(PlayerCard07 == "9h" && heldCount != 5) || checked(PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
+			if ((PlayerCard07 == "9s" && heldCount != 5) || (PlayerCard07 == "9h" && heldCount != 5) || (PlayerCard07 == "9c" && heldCount != 5) || (PlayerCard07 == "9d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3254,9 +3254,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(eights == 1 && jokers >= 0))
+		if (eights == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "8s" && heldCount != 5) || checked(PlayerCard01 == "8h" && heldCount != 5) || checked(PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
+			if ((PlayerCard01 == "8s" && heldCount != 5) || (PlayerCard01 == "8h" && heldCount != 5) || (PlayerCard01 == "8c" && heldCount != 5) || (PlayerCard01 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3264,7 +3264,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "8s" && heldCount != 5) || checked(PlayerCard02 == "8h" && heldCount != 5) || checked(PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
+			if ((PlayerCard02 == "8s" && heldCount != 5) || (PlayerCard02 == "8h" && heldCount != 5) || (PlayerCard02 == "8c" && heldCount != 5) || (PlayerCard02 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3272,7 +3272,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "8s" && heldCount != 5) || checked(PlayerCard03 == "8h" && heldCount != 5) || checked(PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
+			if ((PlayerCard03 == "8s" && heldCount != 5) || (PlayerCard03 == "8h" && heldCount != 5) || (PlayerCard03 == "8c" && heldCount != 5) || (PlayerCard03 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3280,7 +3280,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "8s" && heldCount != 5) || checked(PlayerCard04 == "8h" && heldCount != 5) || checked(PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
+			if ((PlayerCard04 == "8s" && heldCount != 5) || (PlayerCard04 == "8h" && heldCount != 5) || (PlayerCard04 == "8c" && heldCount != 5) || (PlayerCard04 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3288,7 +3288,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "8s" && heldCount != 5) || checked(PlayerCard05 == "8h" && heldCount != 5) || checked(PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
+			if ((PlayerCard05 == "8s" && heldCount != 5) || (PlayerCard05 == "8h" && heldCount != 5) || (PlayerCard05 == "8c" && heldCount != 5) || (PlayerCard05 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3296,7 +3296,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "8s" && heldCount != 5) || checked(PlayerCard06 == "8h" && heldCount != 5) || checked(PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
+			if ((PlayerCard06 == "8s" && heldCount != 5) || (PlayerCard06 == "8h" && heldCount != 5) || (PlayerCard06 == "8c" && heldCount != 5) || (PlayerCard06 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3304,7 +3304,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "8s" && heldCount != 5) || checked(PlayerCard07 == "8h" && heldCount != 5) || checked(PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
+			if ((PlayerCard07 == "8s" && heldCount != 5) || (PlayerCard07 == "8h" && heldCount != 5) || (PlayerCard07 == "8c" && heldCount != 5) || (PlayerCard07 == "8d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3313,9 +3313,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sevens == 1 && jokers >= 0))
+		if (sevens == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "7s" && heldCount != 5) || checked(PlayerCard01 == "7h" && heldCount != 5) || checked(PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
+			if ((PlayerCard01 == "7s" && heldCount != 5) || (PlayerCard01 == "7h" && heldCount != 5) || (PlayerCard01 == "7c" && heldCount != 5) || (PlayerCard01 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3323,7 +3323,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "7s" && heldCount != 5) || checked(PlayerCard02 == "7h" && heldCount != 5) || checked(PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
+			if ((PlayerCard02 == "7s" && heldCount != 5) || (PlayerCard02 == "7h" && heldCount != 5) || (PlayerCard02 == "7c" && heldCount != 5) || (PlayerCard02 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3331,7 +3331,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "7s" && heldCount != 5) || checked(PlayerCard03 == "7h" && heldCount != 5) || checked(PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
+			if ((PlayerCard03 == "7s" && heldCount != 5) || (PlayerCard03 == "7h" && heldCount != 5) || (PlayerCard03 == "7c" && heldCount != 5) || (PlayerCard03 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3339,7 +3339,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "7s" && heldCount != 5) || checked(PlayerCard04 == "7h" && heldCount != 5) || checked(PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
+			if ((PlayerCard04 == "7s" && heldCount != 5) || (PlayerCard04 == "7h" && heldCount != 5) || (PlayerCard04 == "7c" && heldCount != 5) || (PlayerCard04 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3347,7 +3347,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "7s" && heldCount != 5) || checked(PlayerCard05 == "7h" && heldCount != 5) || checked(PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
+			if ((PlayerCard05 == "7s" && heldCount != 5) || (PlayerCard05 == "7h" && heldCount != 5) || (PlayerCard05 == "7c" && heldCount != 5) || (PlayerCard05 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3355,7 +3355,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "7s" && heldCount != 5) || checked(PlayerCard06 == "7h" && heldCount != 5) || checked(PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
+			if ((PlayerCard06 == "7s" && heldCount != 5) || (PlayerCard06 == "7h" && heldCount != 5) || (PlayerCard06 == "7c" && heldCount != 5) || (PlayerCard06 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3363,7 +3363,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "7s" && heldCount != 5) || checked(PlayerCard07 == "7h" && heldCount != 5) || checked(PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
+			if ((PlayerCard07 == "7s" && heldCount != 5) || (PlayerCard07 == "7h" && heldCount != 5) || (PlayerCard07 == "7c" && heldCount != 5) || (PlayerCard07 == "7d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3372,9 +3372,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(sixes == 1 && jokers >= 0))
+		if (sixes == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "6s" && heldCount != 5) || checked(PlayerCard01 == "6h" && heldCount != 5) || checked(PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
+			if ((PlayerCard01 == "6s" && heldCount != 5) || (PlayerCard01 == "6h" && heldCount != 5) || (PlayerCard01 == "6c" && heldCount != 5) || (PlayerCard01 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3382,7 +3382,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "6s" && heldCount != 5) || checked(PlayerCard02 == "6h" && heldCount != 5) || checked(PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
+			if ((PlayerCard02 == "6s" && heldCount != 5) || (PlayerCard02 == "6h" && heldCount != 5) || (PlayerCard02 == "6c" && heldCount != 5) || (PlayerCard02 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3390,7 +3390,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "6s" && heldCount != 5) || checked(PlayerCard03 == "6h" && heldCount != 5) || checked(PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
+			if ((PlayerCard03 == "6s" && heldCount != 5) || (PlayerCard03 == "6h" && heldCount != 5) || (PlayerCard03 == "6c" && heldCount != 5) || (PlayerCard03 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3398,7 +3398,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "6s" && heldCount != 5) || checked(PlayerCard04 == "6h" && heldCount != 5) || checked(PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
+			if ((PlayerCard04 == "6s" && heldCount != 5) || (PlayerCard04 == "6h" && heldCount != 5) || (PlayerCard04 == "6c" && heldCount != 5) || (PlayerCard04 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3406,7 +3406,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "6s" && heldCount != 5) || checked(PlayerCard05 == "6h" && heldCount != 5) || checked(PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
+			if ((PlayerCard05 == "6s" && heldCount != 5) || (PlayerCard05 == "6h" && heldCount != 5) || (PlayerCard05 == "6c" && heldCount != 5) || (PlayerCard05 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3414,7 +3414,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "6s" && heldCount != 5) || checked(PlayerCard06 == "6h" && heldCount != 5) || checked(PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
+			if ((PlayerCard06 == "6s" && heldCount != 5) || (PlayerCard06 == "6h" && heldCount != 5) || (PlayerCard06 == "6c" && heldCount != 5) || (PlayerCard06 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3422,7 +3422,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "6s" && heldCount != 5) || checked(PlayerCard07 == "6h" && heldCount != 5) || checked(PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
+			if ((PlayerCard07 == "6s" && heldCount != 5) || (PlayerCard07 == "6h" && heldCount != 5) || (PlayerCard07 == "6c" && heldCount != 5) || (PlayerCard07 == "6d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3431,9 +3431,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fives == 1 && jokers >= 0))
+		if (fives == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "5s" && heldCount != 5) || checked(PlayerCard01 == "5h" && heldCount != 5) || checked(PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
+			if ((PlayerCard01 == "5s" && heldCount != 5) || (PlayerCard01 == "5h" && heldCount != 5) || (PlayerCard01 == "5c" && heldCount != 5) || (PlayerCard01 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3441,7 +3441,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "5s" && heldCount != 5) || checked(PlayerCard02 == "5h" && heldCount != 5) || checked(PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
+			if ((PlayerCard02 == "5s" && heldCount != 5) || (PlayerCard02 == "5h" && heldCount != 5) || (PlayerCard02 == "5c" && heldCount != 5) || (PlayerCard02 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3449,7 +3449,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "5s" && heldCount != 5) || checked(PlayerCard03 == "5h" && heldCount != 5) || checked(PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
+			if ((PlayerCard03 == "5s" && heldCount != 5) || (PlayerCard03 == "5h" && heldCount != 5) || (PlayerCard03 == "5c" && heldCount != 5) || (PlayerCard03 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3457,7 +3457,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "5s" && heldCount != 5) || checked(PlayerCard04 == "5h" && heldCount != 5) || checked(PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
+			if ((PlayerCard04 == "5s" && heldCount != 5) || (PlayerCard04 == "5h" && heldCount != 5) || (PlayerCard04 == "5c" && heldCount != 5) || (PlayerCard04 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3465,7 +3465,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "5s" && heldCount != 5) || checked(PlayerCard05 == "5h" && heldCount != 5) || checked(PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
+			if ((PlayerCard05 == "5s" && heldCount != 5) || (PlayerCard05 == "5h" && heldCount != 5) || (PlayerCard05 == "5c" && heldCount != 5) || (PlayerCard05 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3473,7 +3473,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "5s" && heldCount != 5) || checked(PlayerCard06 == "5h" && heldCount != 5) || checked(PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
+			if ((PlayerCard06 == "5s" && heldCount != 5) || (PlayerCard06 == "5h" && heldCount != 5) || (PlayerCard06 == "5c" && heldCount != 5) || (PlayerCard06 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3481,7 +3481,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "5s" && heldCount != 5) || checked(PlayerCard07 == "5h" && heldCount != 5) || checked(PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
+			if ((PlayerCard07 == "5s" && heldCount != 5) || (PlayerCard07 == "5h" && heldCount != 5) || (PlayerCard07 == "5c" && heldCount != 5) || (PlayerCard07 == "5d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3490,9 +3490,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(fours == 1 && jokers >= 0))
+		if (fours == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "4s" && heldCount != 5) || checked(PlayerCard01 == "4h" && heldCount != 5) || checked(PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
+			if ((PlayerCard01 == "4s" && heldCount != 5) || (PlayerCard01 == "4h" && heldCount != 5) || (PlayerCard01 == "4c" && heldCount != 5) || (PlayerCard01 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3500,7 +3500,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "4s" && heldCount != 5) || checked(PlayerCard02 == "4h" && heldCount != 5) || checked(PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
+			if ((PlayerCard02 == "4s" && heldCount != 5) || (PlayerCard02 == "4h" && heldCount != 5) || (PlayerCard02 == "4c" && heldCount != 5) || (PlayerCard02 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3508,7 +3508,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "4s" && heldCount != 5) || checked(PlayerCard03 == "4h" && heldCount != 5) || checked(PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
+			if ((PlayerCard03 == "4s" && heldCount != 5) || (PlayerCard03 == "4h" && heldCount != 5) || (PlayerCard03 == "4c" && heldCount != 5) || (PlayerCard03 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3516,7 +3516,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "4s" && heldCount != 5) || checked(PlayerCard04 == "4h" && heldCount != 5) || checked(PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
+			if ((PlayerCard04 == "4s" && heldCount != 5) || (PlayerCard04 == "4h" && heldCount != 5) || (PlayerCard04 == "4c" && heldCount != 5) || (PlayerCard04 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3524,7 +3524,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "4s" && heldCount != 5) || checked(PlayerCard05 == "4h" && heldCount != 5) || checked(PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
+			if ((PlayerCard05 == "4s" && heldCount != 5) || (PlayerCard05 == "4h" && heldCount != 5) || (PlayerCard05 == "4c" && heldCount != 5) || (PlayerCard05 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3532,7 +3532,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "4s" && heldCount != 5) || checked(PlayerCard06 == "4h" && heldCount != 5) || checked(PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
+			if ((PlayerCard06 == "4s" && heldCount != 5) || (PlayerCard06 == "4h" && heldCount != 5) || (PlayerCard06 == "4c" && heldCount != 5) || (PlayerCard06 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3540,7 +3540,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "4s" && heldCount != 5) || checked(PlayerCard07 == "4h" && heldCount != 5) || checked(PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
+			if ((PlayerCard07 == "4s" && heldCount != 5) || (PlayerCard07 == "4h" && heldCount != 5) || (PlayerCard07 == "4c" && heldCount != 5) || (PlayerCard07 == "4d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3549,9 +3549,9 @@ namespace Poker_DormeRex
 				Card07Hold = "1";
 			}
 		}
-		if (checked(threes == 1 && jokers >= 0))
+		if (threes == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "3s" && heldCount != 5) || checked(PlayerCard01 == "3h" && heldCount != 5) || checked(PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
+			if ((PlayerCard01 == "3s" && heldCount != 5) || (PlayerCard01 == "3h" && heldCount != 5) || (PlayerCard01 == "3c" && heldCount != 5) || (PlayerCard01 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3559,7 +3559,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "3s" && heldCount != 5) || checked(PlayerCard02 == "3h" && heldCount != 5) || checked(PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
+			if ((PlayerCard02 == "3s" && heldCount != 5) || (PlayerCard02 == "3h" && heldCount != 5) || (PlayerCard02 == "3c" && heldCount != 5) || (PlayerCard02 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3567,7 +3567,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "3s" && heldCount != 5) || checked(PlayerCard03 == "3h" && heldCount != 5) || checked(PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
+			if ((PlayerCard03 == "3s" && heldCount != 5) || (PlayerCard03 == "3h" && heldCount != 5) || (PlayerCard03 == "3c" && heldCount != 5) || (PlayerCard03 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3575,7 +3575,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "3s" && heldCount != 5) || checked(PlayerCard04 == "3h" && heldCount != 5) || checked(PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
+			if ((PlayerCard04 == "3s" && heldCount != 5) || (PlayerCard04 == "3h" && heldCount != 5) || (PlayerCard04 == "3c" && heldCount != 5) || (PlayerCard04 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3583,7 +3583,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "3s" && heldCount != 5) || checked(PlayerCard05 == "3h" && heldCount != 5) || checked(PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
+			if ((PlayerCard05 == "3s" && heldCount != 5) || (PlayerCard05 == "3h" && heldCount != 5) || (PlayerCard05 == "3c" && heldCount != 5) || (PlayerCard05 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3591,7 +3591,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "3s" && heldCount != 5) || checked(PlayerCard06 == "3h" && heldCount != 5) || checked(PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
+			if ((PlayerCard06 == "3s" && heldCount != 5) || (PlayerCard06 == "3h" && heldCount != 5) || (PlayerCard06 == "3c" && heldCount != 5) || (PlayerCard06 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3599,7 +3599,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "3s" && heldCount != 5) || checked(PlayerCard07 == "3h" && heldCount != 5) || checked(PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
+			if ((PlayerCard07 == "3s" && heldCount != 5) || (PlayerCard07 == "3h" && heldCount != 5) || (PlayerCard07 == "3c" && heldCount != 5) || (PlayerCard07 == "3d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3610,9 +3610,9 @@ namespace Poker_DormeRex
 		}
 		// Lowest one-count. A single two is held only when fewer than five cards of higher tiers
 		// were found, for example a hand containing unrecognised codes.
-		if (checked(twos == 1 && jokers >= 0))
+		if (twos == 1 && jokers >= 0)
 		{
-			if (checked(PlayerCard01 == "2s" && heldCount != 5) || checked(PlayerCard01 == "2h" && heldCount != 5) || checked(PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
+			if ((PlayerCard01 == "2s" && heldCount != 5) || (PlayerCard01 == "2h" && heldCount != 5) || (PlayerCard01 == "2c" && heldCount != 5) || (PlayerCard01 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3620,7 +3620,7 @@ namespace Poker_DormeRex
 				}
 				Card01Hold = "1";
 			}
-			if (checked(PlayerCard02 == "2s" && heldCount != 5) || checked(PlayerCard02 == "2h" && heldCount != 5) || checked(PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
+			if ((PlayerCard02 == "2s" && heldCount != 5) || (PlayerCard02 == "2h" && heldCount != 5) || (PlayerCard02 == "2c" && heldCount != 5) || (PlayerCard02 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3628,7 +3628,7 @@ namespace Poker_DormeRex
 				}
 				Card02Hold = "1";
 			}
-			if (checked(PlayerCard03 == "2s" && heldCount != 5) || checked(PlayerCard03 == "2h" && heldCount != 5) || checked(PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
+			if ((PlayerCard03 == "2s" && heldCount != 5) || (PlayerCard03 == "2h" && heldCount != 5) || (PlayerCard03 == "2c" && heldCount != 5) || (PlayerCard03 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3636,7 +3636,7 @@ namespace Poker_DormeRex
 				}
 				Card03Hold = "1";
 			}
-			if (checked(PlayerCard04 == "2s" && heldCount != 5) || checked(PlayerCard04 == "2h" && heldCount != 5) || checked(PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
+			if ((PlayerCard04 == "2s" && heldCount != 5) || (PlayerCard04 == "2h" && heldCount != 5) || (PlayerCard04 == "2c" && heldCount != 5) || (PlayerCard04 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3644,7 +3644,7 @@ namespace Poker_DormeRex
 				}
 				Card04Hold = "1";
 			}
-			if (checked(PlayerCard05 == "2s" && heldCount != 5) || checked(PlayerCard05 == "2h" && heldCount != 5) || checked(PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
+			if ((PlayerCard05 == "2s" && heldCount != 5) || (PlayerCard05 == "2h" && heldCount != 5) || (PlayerCard05 == "2c" && heldCount != 5) || (PlayerCard05 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3652,7 +3652,7 @@ namespace Poker_DormeRex
 				}
 				Card05Hold = "1";
 			}
-			if (checked(PlayerCard06 == "2s" && heldCount != 5) || checked(PlayerCard06 == "2h" && heldCount != 5) || checked(PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
+			if ((PlayerCard06 == "2s" && heldCount != 5) || (PlayerCard06 == "2h" && heldCount != 5) || (PlayerCard06 == "2c" && heldCount != 5) || (PlayerCard06 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3660,7 +3660,7 @@ namespace Poker_DormeRex
 				}
 				Card06Hold = "1";
 			}
-			if (checked(PlayerCard07 == "2s" && heldCount != 5) || checked(PlayerCard07 == "2h" && heldCount != 5) || checked(PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
+			if ((PlayerCard07 == "2s" && heldCount != 5) || (PlayerCard07 == "2h" && heldCount != 5) || (PlayerCard07 == "2c" && heldCount != 5) || (PlayerCard07 == "2d" && heldCount != 5))
 			{
 				checked
 				{
@@ -3673,7 +3673,7 @@ namespace Poker_DormeRex
 		// no joker, it needs one rank at exactly 3 and a different rank at exactly 3 or 2. A rank
 		// with four cards fits neither role. Example: As Ah Ac Ad Ks Kh Kc stays at INSERT COINS,
 		// because aces is 4.
-		if (checked(aces == 3 && jokers == 0))
+		if (aces == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3686,7 +3686,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(kings == 3 && jokers == 0))
+		if (kings == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3699,7 +3699,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(queens == 3 && jokers == 0))
+		if (queens == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3709,7 +3709,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(jacks == 3 && jokers == 0))
+		if (jacks == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3719,7 +3719,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(tens == 3 && jokers == 0))
+		if (tens == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3729,7 +3729,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(nines == 3 && jokers == 0))
+		if (nines == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3739,7 +3739,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(eights == 3 && jokers == 0))
+		if (eights == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3749,7 +3749,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sevens == 3 && jokers == 0))
+		if (sevens == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3759,7 +3759,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sixes == 3 && jokers == 0))
+		if (sixes == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3769,7 +3769,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fives == 3 && jokers == 0))
+		if (fives == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3779,7 +3779,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fours == 3 && jokers == 0))
+		if (fours == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3789,7 +3789,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(threes == 3 && jokers == 0))
+		if (threes == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3801,7 +3801,7 @@ namespace Poker_DormeRex
 		}
 		// Lowest three-count block. Its partner list starts at threes, because a second rank of
 		// twos is not possible.
-		if (checked(twos == 3 && jokers == 0))
+		if (twos == 3 && jokers == 0)
 		{
 			checked
 			{
@@ -3813,7 +3813,7 @@ namespace Poker_DormeRex
 		}
 		// Pair-first blocks look only for a three-count elsewhere. Two pairs with no joker match
 		// none of the tests in this phase.
-		if (checked(aces == 2 && jokers == 0))
+		if (aces == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3825,7 +3825,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(kings == 2 && jokers == 0))
+		if (kings == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3835,7 +3835,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(queens == 2 && jokers == 0))
+		if (queens == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3845,7 +3845,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(jacks == 2 && jokers == 0))
+		if (jacks == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3855,7 +3855,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(tens == 2 && jokers == 0))
+		if (tens == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3865,7 +3865,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(nines == 2 && jokers == 0))
+		if (nines == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3875,7 +3875,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(eights == 2 && jokers == 0))
+		if (eights == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3885,7 +3885,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sevens == 2 && jokers == 0))
+		if (sevens == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3895,7 +3895,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sixes == 2 && jokers == 0))
+		if (sixes == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3905,7 +3905,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fives == 2 && jokers == 0))
+		if (fives == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3915,7 +3915,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fours == 2 && jokers == 0))
+		if (fours == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3925,7 +3925,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(threes == 2 && jokers == 0))
+		if (threes == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3937,7 +3937,7 @@ namespace Poker_DormeRex
 		}
 		// Last no-joker pair block. A two-count of twos paired with a three-count of any higher
 		// rank sets FULL HOUSE.
-		if (checked(twos == 2 && jokers == 0))
+		if (twos == 2 && jokers == 0)
 		{
 			checked
 			{
@@ -3951,7 +3951,7 @@ namespace Poker_DormeRex
 		// together with one joker matches none of these tests, and with two jokers no test in this
 		// phase matches at all. Example: Jr As Ah Ks Kh 3c 4d holds Jr, As, Ah, Ks, Kh (flags
 		// 1111100) and sets FULL HOUSE.
-		if (checked(aces == 2 && jokers == 1))
+		if (aces == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -3963,7 +3963,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(kings == 2 && jokers == 1))
+		if (kings == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -3973,7 +3973,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(queens == 2 && jokers == 1))
+		if (queens == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -3983,7 +3983,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(jacks == 2 && jokers == 1))
+		if (jacks == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -3993,7 +3993,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(tens == 2 && jokers == 1))
+		if (tens == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4003,7 +4003,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(nines == 2 && jokers == 1))
+		if (nines == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4013,7 +4013,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(eights == 2 && jokers == 1))
+		if (eights == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4023,7 +4023,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sevens == 2 && jokers == 1))
+		if (sevens == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4033,7 +4033,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(sixes == 2 && jokers == 1))
+		if (sixes == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4043,7 +4043,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fives == 2 && jokers == 1))
+		if (fives == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4053,7 +4053,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(fours == 2 && jokers == 1))
+		if (fours == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4063,7 +4063,7 @@ namespace Poker_DormeRex
 				}
 			}
 		}
-		if (checked(threes == 2 && jokers == 1))
+		if (threes == 2 && jokers == 1)
 		{
 			checked
 			{
@@ -4075,7 +4075,7 @@ namespace Poker_DormeRex
 		}
 		// Last one-joker block. Its partner list starts at threes, since twos cannot pair with
 		// itself.
-		if (checked(twos == 2 && jokers == 1))
+		if (twos == 2 && jokers == 1)
 		{
 			checked
 			{
