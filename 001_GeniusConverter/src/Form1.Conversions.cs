@@ -14,22 +14,22 @@ namespace GeniusConverter
 			// '-' or '#' always pass; '.' passes only while the text has no '.' and no 'e'; 'e'
 			// passes only while the text has no 'e'. Every operand is evaluated because & and | do
 			// not short-circuit.
-			if ((int)char.Parse(e.KeyChar.ToString()) >= 48 & 
-	        (int)char.Parse(e.KeyChar.ToString()) <= 57 
-			| (int)char.Parse(e.KeyChar.ToString()) == 8 
-			| (int)char.Parse(e.KeyChar.ToString()) == 46 
+			if (e.KeyChar >= 48 & 
+	        e.KeyChar <= 57 
+			| e.KeyChar == 8 
+			| e.KeyChar == 46 
 	        & this.txtfrom.Text.IndexOf(".",0) == -1 
 			& this.txtfrom.Text.IndexOf("e",0) == -1 
-		    | (int)char.Parse(e.KeyChar.ToString()) == 32 
-			| (int)char.Parse(e.KeyChar.ToString()) == 101 
+		    | e.KeyChar == 32 
+			| e.KeyChar == 101 
 	        & this.txtfrom.Text.IndexOf("e",0) == -1 
-			| (int)char.Parse(e.KeyChar.ToString()) == 45 
-			| (int)char.Parse(e.KeyChar.ToString()) == 35)
+			| e.KeyChar == 45 
+			| e.KeyChar == 35)
 			{
 
 				// '-' is never typed in at the caret. It is always handled here, so the only '-'
 				// in the text is one this block placed.
-				if ((int)char.Parse(e.KeyChar.ToString()) == 45)
+				if (e.KeyChar == 45)
 				{
 					e.Handled = true;
 					
@@ -44,7 +44,7 @@ namespace GeniusConverter
 						else
 						{
 							// Index 0 must be the '-' here: with no 'e' in the text, the only '-'
-							// that can exist is the one line 38 put at the front.
+							// that can exist is the one the branch above put at the front.
 							this.txtfrom.Text = this.txtfrom.Text.Remove(0,1);
 						}
 					}
@@ -68,9 +68,9 @@ namespace GeniusConverter
 					this.txtfrom.Focus();
 
 				}
-				else if ((int)char.Parse(e.KeyChar.ToString()) 
-			        == 35 | (int)char.Parse(e.KeyChar.ToString()) == 32 
-					| (int)char.Parse(e.KeyChar.ToString()) == 46)
+				else if (e.KeyChar 
+			        == 35 | e.KeyChar == 32 
+					| e.KeyChar == 46)
 				{
 				    // The key is always consumed; any point is added by code and only at the end
 				    // of the text.

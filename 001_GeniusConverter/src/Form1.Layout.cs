@@ -288,7 +288,7 @@ namespace GeniusConverter
             };
             // The bound 30 is fixed rather than taken from units.Length, so a 32nd category would
             // never be added and removing one would throw IndexOutOfRangeException.
-            for (n = 0; n <= 30; n = (n + 1))
+            for (n = 0; n <= 30; n++)
             {
                 unit_list.Items.Add(units[n]);
             }
@@ -393,8 +393,7 @@ namespace GeniusConverter
                     // Both lists are cleared before filling; without this the units of the
                     // previous category would stay and the index to unit mapping would shift.
                     cmbsubunits1.Items.Clear();
-                    int loopTo = acceleration_list.Length - 1;
-                    for (i = 0; i <= loopTo; i++)
+                    for (i = 0; i < acceleration_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(acceleration_list[i]);
                         cmbsubunits1.Items.Add(acceleration_list[i]);
@@ -411,8 +410,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo1 = angle_list.Length - 1;
-                    for (i = 0; i <= loopTo1; i++)
+                    for (i = 0; i < angle_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(angle_list[i]);
                         cmbsubunits1.Items.Add(angle_list[i]);
@@ -425,8 +423,7 @@ namespace GeniusConverter
 
                     cmbsubunits1.Items.Clear();
                     cmbsubunits.Items.Clear();
-                    int loopTo2 = area_list.Length - 1;
-                    for (i = 0; i <= loopTo2; i++)
+                    for (i = 0; i < area_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(area_list[i]);
                         cmbsubunits1.Items.Add(area_list[i]);
@@ -439,8 +436,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo3 = capacit_list.Length - 1;
-                    for (i = 0; i <= loopTo3; i++)
+                    for (i = 0; i < capacit_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(capacit_list[i]);
                         cmbsubunits1.Items.Add(capacit_list[i]);
@@ -453,8 +449,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo4 = charge_list.Length - 1;
-                    for (i = 0; i <= loopTo4; i++)
+                    for (i = 0; i < charge_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(charge_list[i]);
                         cmbsubunits1.Items.Add(charge_list[i]);
@@ -469,8 +464,7 @@ namespace GeniusConverter
                     cmbsubunits1.Items.Clear();
                     // Case 5 is "Computer Memory" in the category list, so the unit array used
                     // here is mem_list.
-                    int loopTo5 = mem_list.Length - 1;
-                    for (i = 0; i <= loopTo5; i++)
+                    for (i = 0; i < mem_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(mem_list[i]);
                         cmbsubunits1.Items.Add(mem_list[i]);
@@ -483,8 +477,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo6 = density_list.Length - 1;
-                    for (i = 0; i <= loopTo6; i++)
+                    for (i = 0; i < density_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(density_list[i]);
                         cmbsubunits1.Items.Add(density_list[i]);
@@ -497,8 +490,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo7 = energy_list.Length - 1;
-                    for (i = 0; i <= loopTo7; i++)
+                    for (i = 0; i < energy_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(energy_list[i]);
                         cmbsubunits1.Items.Add(energy_list[i]);
@@ -511,8 +503,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo8 = force_list.Length - 1;
-                    for (i = 0; i <= loopTo8; i++)
+                    for (i = 0; i < force_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(force_list[i]);
                         cmbsubunits1.Items.Add(force_list[i]);
@@ -525,8 +516,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo9 = fuel_list.Length - 1;
-                    for (i = 0; i <= loopTo9; i++)
+                    for (i = 0; i < fuel_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(fuel_list[i]);
                         cmbsubunits1.Items.Add(fuel_list[i]);
@@ -539,8 +529,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo10 = heat_list.Length - 1;
-                    for (i = 0; i <= loopTo10; i++)
+                    for (i = 0; i < heat_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(heat_list[i]);
                         cmbsubunits1.Items.Add(heat_list[i]);
@@ -553,8 +542,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo11 = induct_list.Length - 1;
-                    for (i = 0; i <= loopTo11; i++)
+                    for (i = 0; i < induct_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(induct_list[i]);
                         cmbsubunits1.Items.Add(induct_list[i]);
@@ -567,8 +555,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo12 = len_list.Length - 1;
-                    for (i = 0; i <= loopTo12; i++)
+                    for (i = 0; i < len_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(len_list[i]);
                         cmbsubunits1.Items.Add(len_list[i]);
@@ -581,8 +568,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo13 = light_list.Length - 1;
-                    for (i = 0; i <= loopTo13; i++)
+                    for (i = 0; i < light_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(light_list[i]);
                         cmbsubunits1.Items.Add(light_list[i]);
@@ -595,8 +581,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo14 = linedensity_list.Length - 1;
-                    for (i = 0; i <= loopTo14; i++)
+                    for (i = 0; i < linedensity_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(linedensity_list[i]);
                         cmbsubunits1.Items.Add(linedensity_list[i]);
@@ -609,8 +594,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo15 = permability_list.Length - 1;
-                    for (i = 0; i <= loopTo15; i++)
+                    for (i = 0; i < permability_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(permability_list[i]);
                         cmbsubunits1.Items.Add(permability_list[i]);
@@ -623,8 +607,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo16 = power_list.Length - 1;
-                    for (i = 0; i <= loopTo16; i++)
+                    for (i = 0; i < power_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(power_list[i]);
                         cmbsubunits1.Items.Add(power_list[i]);
@@ -637,8 +620,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo17 = presstress_list.Length - 1;
-                    for (i = 0; i <= loopTo17; i++)
+                    for (i = 0; i < presstress_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(presstress_list[i]);
                         cmbsubunits1.Items.Add(presstress_list[i]);
@@ -651,8 +633,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo18 = radio_list.Length - 1;
-                    for (i = 0; i <= loopTo18; i++)
+                    for (i = 0; i < radio_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(radio_list[i]);
                         cmbsubunits1.Items.Add(radio_list[i]);
@@ -665,8 +646,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo19 = speed_list.Length - 1;
-                    for (i = 0; i <= loopTo19; i++)
+                    for (i = 0; i < speed_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(speed_list[i]);
                         cmbsubunits1.Items.Add(speed_list[i]);
@@ -679,8 +659,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo20 = massspread_list.Length - 1;
-                    for (i = 0; i <= loopTo20; i++)
+                    for (i = 0; i < massspread_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(massspread_list[i]);
                         cmbsubunits1.Items.Add(massspread_list[i]);
@@ -693,8 +672,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo21 = volumespread_list.Length - 1;
-                    for (i = 0; i <= loopTo21; i++)
+                    for (i = 0; i < volumespread_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(volumespread_list[i]);
                         cmbsubunits1.Items.Add(volumespread_list[i]);
@@ -707,8 +685,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo22 = temp_list.Length - 1;
-                    for (i = 0; i <= loopTo22; i++)
+                    for (i = 0; i < temp_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(temp_list[i]);
                         cmbsubunits1.Items.Add(temp_list[i]);
@@ -721,8 +698,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo23 = thermalconduct_list.Length - 1;
-                    for (i = 0; i <= loopTo23; i++)
+                    for (i = 0; i < thermalconduct_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(thermalconduct_list[i]);
                         cmbsubunits1.Items.Add(thermalconduct_list[i]);
@@ -735,8 +711,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo24 = thermalresist_list.Length - 1;
-                    for (i = 0; i <= loopTo24; i++)
+                    for (i = 0; i < thermalresist_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(thermalresist_list[i]);
                         cmbsubunits1.Items.Add(thermalresist_list[i]);
@@ -749,8 +724,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo25 = time_list.Length - 1;
-                    for (i = 0; i <= loopTo25; i++)
+                    for (i = 0; i < time_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(time_list[i]);
                         cmbsubunits1.Items.Add(time_list[i]);
@@ -763,8 +737,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo26 = torque_list.Length - 1;
-                    for (i = 0; i <= loopTo26; i++)
+                    for (i = 0; i < torque_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(torque_list[i]);
                         cmbsubunits1.Items.Add(torque_list[i]);
@@ -777,8 +750,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo27 = viscositydyn_list.Length - 1;
-                    for (i = 0; i <= loopTo27; i++)
+                    for (i = 0; i < viscositydyn_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(viscositydyn_list[i]);
                         cmbsubunits1.Items.Add(viscositydyn_list[i]);
@@ -791,8 +763,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo28 = viscositykin_list.Length - 1;
-                    for (i = 0; i <= loopTo28; i++)
+                    for (i = 0; i < viscositykin_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(viscositykin_list[i]);
                         cmbsubunits1.Items.Add(viscositykin_list[i]);
@@ -805,8 +776,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo29 = volume_list.Length - 1;
-                    for (i = 0; i <= loopTo29; i++)
+                    for (i = 0; i < volume_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(volume_list[i]);
                         cmbsubunits1.Items.Add(volume_list[i]);
@@ -819,8 +789,7 @@ namespace GeniusConverter
 
                     cmbsubunits.Items.Clear();
                     cmbsubunits1.Items.Clear();
-                    int loopTo30 = weight_list.Length - 1;
-                    for (i = 0; i <= loopTo30; i++)
+                    for (i = 0; i < weight_list.Length; i++)
                     {
                         cmbsubunits.Items.Add(weight_list[i]);
                         cmbsubunits1.Items.Add(weight_list[i]);
