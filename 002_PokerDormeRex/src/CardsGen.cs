@@ -24,7 +24,7 @@ namespace Poker_DormeRex
             PlayerCard07 = "Bf";
 
             // true means the current hand has to be dealt again.
-            Boolean jboolp = true;
+            Boolean redeal = true;
 
             // Work on a copy so wagerstep stays as the caller gave it. The step classes write to
             // stepstr through ref, which changes the step text appended to the result.
@@ -84,20 +84,20 @@ namespace Poker_DormeRex
                         // Cleared only here, after the whole hand exists. Any check below that
                         // fails sets it back, so a partly built or rejected hand can never end the
                         // loop.
-                        jboolp = false;
+                        redeal = false;
 
                         // "Bt" is what a step table can yield instead of a card. Step03 also
                         // returns it for a card it has no table for. One such slot rejects the
                         // whole hand, not just the paired card.
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         } 
                         // null rejects the hand here. Because null == null is true in C#, two null
                         // cards would also trip the duplicate checks below.
                         if (PlayerCard01 == null || PlayerCard02 == null || PlayerCard03 == null || PlayerCard04 == null || PlayerCard05 == null || PlayerCard06 == null || PlayerCard07 == null)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         // Each card is compared with the other six using string ==, which compares
                         // contents, so two equal codes anywhere in the hand force a new deal.
@@ -105,35 +105,35 @@ namespace Poker_DormeRex
                         // null and no repeated code.
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         } 
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         } 
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         } 
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
 
                 //Step 02
@@ -152,47 +152,47 @@ namespace Poker_DormeRex
                         step02.card(ref PlayerCard02, ref PlayerCard06, ref stepstr);
 
                         deal04.Card04(ref PlayerCard01, ref PlayerCard02, ref PlayerCard03, ref PlayerCard05, ref PlayerCard06, ref PlayerCard07, ref PlayerCard04);
-                        jboolp = false;
+                        redeal = false;
 
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == null || PlayerCard02 == null || PlayerCard03 == null || PlayerCard04 == null || PlayerCard05 == null || PlayerCard06 == null || PlayerCard07 == null)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
                 
                 //Step 03
@@ -212,43 +212,43 @@ namespace Poker_DormeRex
                         step03.card(ref PlayerCard02, ref PlayerCard06, ref stepstr);
 
                         deal04.Card04(ref PlayerCard01, ref PlayerCard02, ref PlayerCard03, ref PlayerCard05, ref PlayerCard06, ref PlayerCard07, ref PlayerCard04);
-                        jboolp = false;
+                        redeal = false;
 
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
 
                 //Step 04
@@ -267,47 +267,47 @@ namespace Poker_DormeRex
                         step04.card(ref PlayerCard02, ref PlayerCard06, ref stepstr);
 
                         deal04.Card04(ref PlayerCard01, ref PlayerCard02, ref PlayerCard03, ref PlayerCard05, ref PlayerCard06, ref PlayerCard07, ref PlayerCard04);
-                        jboolp = false;
+                        redeal = false;
 
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == null || PlayerCard02 == null || PlayerCard03 == null || PlayerCard04 == null || PlayerCard05 == null || PlayerCard06 == null || PlayerCard07 == null)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
 
                 //Step 05
@@ -327,47 +327,47 @@ namespace Poker_DormeRex
 
 
                         deal04.Card04(ref PlayerCard01, ref PlayerCard02, ref PlayerCard03, ref PlayerCard05, ref PlayerCard06, ref PlayerCard07, ref PlayerCard04);
-                        jboolp = false;
+                        redeal = false;
 
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == null || PlayerCard02 == null || PlayerCard03 == null || PlayerCard04 == null || PlayerCard05 == null || PlayerCard06 == null || PlayerCard07 == null)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
 
                 //Step 06
@@ -386,47 +386,47 @@ namespace Poker_DormeRex
                         step06.card(ref PlayerCard02, ref PlayerCard06, ref stepstr);
 
                         deal04.Card04(ref PlayerCard01, ref PlayerCard02, ref PlayerCard03, ref PlayerCard05, ref PlayerCard06, ref PlayerCard07, ref PlayerCard04);
-                        jboolp = false;
+                        redeal = false;
 
                         if (PlayerCard01 == "Bt" || PlayerCard02 == "Bt" || PlayerCard03 == "Bt" || PlayerCard04 == "Bt" || PlayerCard05 == "Bt" || PlayerCard06 == "Bt" || PlayerCard07 == "Bt")
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == null || PlayerCard02 == null || PlayerCard03 == null || PlayerCard04 == null || PlayerCard05 == null || PlayerCard06 == null || PlayerCard07 == null)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard01 == PlayerCard02 || PlayerCard01 == PlayerCard03 || PlayerCard01 == PlayerCard04 || PlayerCard01 == PlayerCard05 || PlayerCard01 == PlayerCard06 || PlayerCard01 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard02 == PlayerCard01 || PlayerCard02 == PlayerCard03 || PlayerCard02 == PlayerCard04 || PlayerCard02 == PlayerCard05 || PlayerCard02 == PlayerCard06 || PlayerCard02 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard03 == PlayerCard01 || PlayerCard03 == PlayerCard02 || PlayerCard03 == PlayerCard04 || PlayerCard03 == PlayerCard05 || PlayerCard03 == PlayerCard06 || PlayerCard03 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard04 == PlayerCard01 || PlayerCard04 == PlayerCard02 || PlayerCard04 == PlayerCard03 || PlayerCard04 == PlayerCard05 || PlayerCard04 == PlayerCard06 || PlayerCard04 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard05 == PlayerCard01 || PlayerCard05 == PlayerCard02 || PlayerCard05 == PlayerCard03 || PlayerCard05 == PlayerCard04 || PlayerCard05 == PlayerCard06 || PlayerCard05 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard06 == PlayerCard01 || PlayerCard06 == PlayerCard02 || PlayerCard06 == PlayerCard03 || PlayerCard06 == PlayerCard04 || PlayerCard06 == PlayerCard05 || PlayerCard06 == PlayerCard07)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
                         if (PlayerCard07 == PlayerCard01 || PlayerCard07 == PlayerCard02 || PlayerCard07 == PlayerCard03 || PlayerCard07 == PlayerCard04 || PlayerCard07 == PlayerCard05 || PlayerCard07 == PlayerCard06)
                         {
-                            jboolp = true;
+                            redeal = true;
                         }
 
                     }
-                    while (jboolp == true);
+                    while (redeal == true);
                     break;
                 }
 

@@ -182,8 +182,7 @@ namespace Poker_DormeRex
                 for (int i = 0; i < 53; i++)
                 {
                     // Gives one key in 0..2147483645 to each of the 53 entries.
-                    int a1 = r.Next(2147483646);
-                    a[i] = a1;
+                    a[i] = r.Next(2147483646);
                 }
 
                 // Exchange sort into descending key order. Each card moves with its key, so index
@@ -240,8 +239,7 @@ namespace Poker_DormeRex
 
                 for (int i = 0; i < 53; i++)
                 {
-                    int a2 = r.Next(2147483646);
-                    a[i] = a2;
+                    a[i] = r.Next(2147483646);
                 }
 
                 for (int i = 0; i < 52; i++)
@@ -390,8 +388,7 @@ public class Deal02
         // FIRST  PASS
         for (int i = 0; i <= 12; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         // Shuffles each 13-entry block in place: 0–12 here, then 13–25, 26–38 and 39–51.
@@ -411,8 +408,7 @@ public class Deal02
         // SECOND  PASS
         for (int i = 13; i <= 25; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 13; i < 25; i++)
@@ -432,8 +428,7 @@ public class Deal02
         // THIRD  PASS
         for (int i = 26; i <= 38; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 26; i < 38; i++)
@@ -453,8 +448,7 @@ public class Deal02
         // FOURTH  PASS
         for (int i = 39; i <= 51; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 39; i < 51; i++)
@@ -626,8 +620,7 @@ public class Step05
 
                 for (int i = 0; i < 27; i++)
                 {
-                    int a1 = r.Next(2147483646);
-                    a[i] = a1;
+                    a[i] = r.Next(2147483646);
                 }
 
                 // Same descending exchange sort as in Step06, over 27 entries.
@@ -679,8 +672,7 @@ public class Step05
 
                 for (int i = 0; i < 27; i++)
                 {
-                    int a2 = r.Next(2147483646);
-                    a[i] = a2;
+                    a[i] = r.Next(2147483646);
                 }
 
                 for (int i = 0; i < 26; i++)
@@ -856,8 +848,7 @@ public class DropBoxGen
             for (int i44 = 0; i44 < 100; i44++)
             {
                 // Gives one key in 0..2147483645 to each of the 100 positions.
-                int ranNum = rdm.Next(2147483646);
-                c[i44] = ranNum;
+                c[i44] = rdm.Next(2147483646);
             }
             // Descending exchange sort that carries each label with its key, so index 0 holds the
             // label with the largest key.
@@ -1013,8 +1004,7 @@ public class Deal01
         // FIRST  PASS
         for (int i = 0; i <= 2; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
         // Block passes over parts of the table. Keys not drawn in this call stay at zero, and
         // zero-key entries move only when a larger key is compared against them.
@@ -1035,8 +1025,7 @@ public class Deal01
         // SECOND  PASS
         for (int i = 9; i <= 17; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 7; i < 17; i++)
@@ -1056,8 +1045,7 @@ public class Deal01
         // THIRD  PASS
         for (int i = 18; i <= 26; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 18; i < 26; i++)
@@ -1076,8 +1064,7 @@ public class Deal01
         // FOURTH  PASS
         for (int i = 27; i <= 35; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 27; i < 35; i++)
@@ -1097,8 +1084,7 @@ public class Deal01
         // FIFTH   PASS
         for (int i = 36; i <= 44; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 36; i < 44; i++)
@@ -1118,8 +1104,7 @@ public class Deal01
         // SIXTH  PASS
         for (int i = 45; i <= 53; i++)
         {
-            int ranNum = rdm.Next(2147483646);
-            a[i] = ranNum;
+            a[i] = rdm.Next(2147483646);
         }
 
         for (int i = 45; i < 53; i++)
@@ -1142,8 +1127,7 @@ public class Deal01
             // Seven full rounds over all 54 entries, each with fresh keys.
             for (int i = 0; i <= 53; i++)
             {
-                int ranNum = rdm.Next(2147483646);
-                a[i] = ranNum;
+                a[i] = rdm.Next(2147483646);
             }
             // Index 0 is the entry with the largest key in the final round, so apart from ties
             // every entry is equally likely whatever came before. "Jb" therefore comes out 4 times
@@ -1277,8 +1261,7 @@ public class Step04
 
                 for (int i = 0; i < 14; i++)
                 {
-                    int a1 = r.Next(2147483646);
-                    a[i] = a1;
+                    a[i] = r.Next(2147483646);
                 }
 
                 // Same descending exchange sort as in the other steps, over 14 entries.
@@ -1320,8 +1303,7 @@ public class Step04
 
                 for (int i = 0; i < 14; i++)
                 {
-                    int a2 = r.Next(2147483646);
-                    a[i] = a2;
+                    a[i] = r.Next(2147483646);
                 }
 
                 for (int i = 0; i < 13; i++)
@@ -1359,8 +1341,7 @@ public class Step04
 
                 for (int i = 0; i < 14; i++)
                 {
-                    int a3 = r.Next(2147483646);
-                    a[i] = a3;
+                    a[i] = r.Next(2147483646);
                 }
 
                 for (int i = 0; i < 13; i++)
@@ -1398,8 +1379,7 @@ public class Step04
             
                 for (int i = 0; i < 14; i++)
                 {
-                    int a4 = r.Next(2147483646);
-                    a[i] = a4;
+                    a[i] = r.Next(2147483646);
                 }
 
                 for (int i = 0; i < 13; i++)

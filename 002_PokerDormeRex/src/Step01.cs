@@ -19,7 +19,6 @@ namespace Poker_DormeRex
 			int[] random_array = new int[2];
 			// The program's one generator, so calls within one clock tick draw different values.
 			System.Random rand = Program.Random;
-			int random_value;
 			
 			// String switch matching is ordinal and case-sensitive, so "jr" matches nothing. A
 			// null Card_Dealed matches no case and gives the result "1".
@@ -33,8 +32,7 @@ namespace Poker_DormeRex
 						// Next(2147483646) returns 0 to 2147483645. Comparing two such draws gives
 						// each candidate an equal chance, and a tie comes about once in 2.1
 						// billion calls.
-						random_value = rand.Next(2147483646);
-						random_array[i] = random_value;
+						random_array[i] = rand.Next(2147483646);
 						i++; 
 					}
 					// A larger first draw picks index 0 and a larger second draw picks index 1.
@@ -54,8 +52,7 @@ namespace Poker_DormeRex
 					int j=0;
 					while (j < 2)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array[j] = random_value;
+						random_array[j] = rand.Next(2147483646);
 						j++; 
 					}
 					if (random_array[0] > random_array[1]) {

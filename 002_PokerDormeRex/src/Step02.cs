@@ -24,7 +24,6 @@ namespace Poker_DormeRex
 			dealer_Card[0] = "Bt";
 			// The program's one generator, so calls within one clock tick draw different values.
 			System.Random rand = Program.Random;
-			int random_value;
 			
 			switch (Card_Dealed) 
 			{
@@ -37,8 +36,7 @@ namespace Poker_DormeRex
 					// One draw per candidate, and draw i belongs to dealer_array_4_71[i].
 					while (ff < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ff] = random_value;
+						random_array_4[ff] = rand.Next(2147483646);
 						ff++; 
 					}
 					ff=0;                 
@@ -109,8 +107,7 @@ namespace Poker_DormeRex
 					int s=0;
 					while (s < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[s] = random_value;
+						random_array_4[s] = rand.Next(2147483646);
 						s++; 
 					}
 					s=0;                 
@@ -142,8 +139,7 @@ namespace Poker_DormeRex
 					int w=0;
 					while (w < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[w] = random_value;
+						random_array_4[w] = rand.Next(2147483646);
 						w++; 
 					}
 					w=0;                 
@@ -174,8 +170,7 @@ namespace Poker_DormeRex
 					int ak=0;
 					while (ak < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ak] = random_value;
+						random_array_4[ak] = rand.Next(2147483646);
 						ak++; 
 					}
 					ak=0;                 
@@ -204,8 +199,7 @@ namespace Poker_DormeRex
 					int ae=0;
 					while (ae < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ae] = random_value;
+						random_array_4[ae] = rand.Next(2147483646);
 						ae++; 
 					}
 					ae=0;                 
@@ -266,8 +260,7 @@ namespace Poker_DormeRex
 					int bq=0;
 					while (bq < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[bq] = random_value;
+						random_array_4[bq] = rand.Next(2147483646);
 						bq++; 
 					}
 					bq=0;                 
@@ -298,8 +291,7 @@ namespace Poker_DormeRex
 					int ci=0;
 					while (ci < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ci] = random_value;
+						random_array_4[ci] = rand.Next(2147483646);
 						ci++; 
 					}
 					ci=0;                 
@@ -329,8 +321,7 @@ namespace Poker_DormeRex
 					int cy=0;
 					while (cy < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[cy] = random_value;
+						random_array_4[cy] = rand.Next(2147483646);
 						cy++; 
 					}
 					cy=0;                 
@@ -359,8 +350,7 @@ namespace Poker_DormeRex
 					int cu=0;
 					while (cu < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[cu] = random_value;
+						random_array_4[cu] = rand.Next(2147483646);
 						cu++; 
 					}
 					cu=0;                 
@@ -391,8 +381,7 @@ namespace Poker_DormeRex
 					int de=0;
 					while (de < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[de] = random_value;
+						random_array_4[de] = rand.Next(2147483646);
 						de++; 
 					}
 					de=0;                 
@@ -453,8 +442,7 @@ namespace Poker_DormeRex
 					int ea=0;
 					while (ea < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ea] = random_value;
+						random_array_4[ea] = rand.Next(2147483646);
 						ea++; 
 					}
 					ea=0;                 
@@ -485,8 +473,7 @@ namespace Poker_DormeRex
 					int ei=0;
 					while (ei < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[ei] = random_value;
+						random_array_4[ei] = rand.Next(2147483646);
 						ei++; 
 					}
 					ei=0;                 
@@ -517,8 +504,7 @@ namespace Poker_DormeRex
 					int eq=0;
 					while (eq < 4)
 					{  
-						random_value = rand.Next(2147483646);
-						random_array_4[eq] = random_value;
+						random_array_4[eq] = rand.Next(2147483646);
 						eq++; 
 					}
 					eq=0;                 
