@@ -349,18 +349,18 @@ public class Deal02
     {
 
         // The work is done on a fresh instance, so every call starts from the initializer order
-        // and this object's Cards never changes. Matching reads this.Cards and marks obj1.Cards;
+        // and this object's Cards never changes. Matching reads this.Cards and marks deck.Cards;
         // both start identical, so the indices line up.
-        Deal02 obj1 = new Deal02();
+        Deal02 deck = new Deal02();
 
         // Every copy of a matching code is marked, e.g. "As" marks two entries. A null card
         // matches nothing.
         for (int i = 0; i <= 53; i++)
         {
             if (PlayerCard01 == Cards[i])
-                obj1.Cards[i] = "Bf";
+                deck.Cards[i] = "Bf";
             if (PlayerCard05 == Cards[i])
-                obj1.Cards[i] = "Bf";
+                deck.Cards[i] = "Bf";
         }
 
         string CardPartial;
@@ -371,11 +371,11 @@ public class Deal02
         for (int i = 0; i <= 52; i++)
             for (int j = i + 1; j <= 53; j++)
             {
-                if (obj1.Cards[i] == "Bf")
+                if (deck.Cards[i] == "Bf")
                 {
-                    CardPartial = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardPartial;
+                    CardPartial = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardPartial;
                 }
             }
 
@@ -400,9 +400,9 @@ public class Deal02
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
         // SECOND  PASS
@@ -419,9 +419,9 @@ public class Deal02
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -439,9 +439,9 @@ public class Deal02
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -459,9 +459,9 @@ public class Deal02
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -474,7 +474,7 @@ public class Deal02
             for (int i = 0; i <= 51; i++)
             {
                 int ranNum = rdm.Next(2147483646);
-                a[i] = obj1.Cards[i] == "Bf" ? -1 : ranNum;
+                a[i] = deck.Cards[i] == "Bf" ? -1 : ranNum;
             }
 
             // Index 0 is whichever entry draws the largest key in the last round, so apart from
@@ -488,13 +488,13 @@ public class Deal02
                         CardArrayNumber[i] = a[i];
                         a[i] = a[j];
                         a[j] = CardArrayNumber[i];
-                        CardArrayName[i] = obj1.Cards[i];
-                        obj1.Cards[i] = obj1.Cards[j];
-                        obj1.Cards[j] = CardArrayName[i];
+                        CardArrayName[i] = deck.Cards[i];
+                        deck.Cards[i] = deck.Cards[j];
+                        deck.Cards[j] = CardArrayName[i];
                     }
                 }
         }
-        PlayerCard03 = obj1.Cards[0];
+        PlayerCard03 = deck.Cards[0];
         return PlayerCard03;
     }
 
@@ -993,7 +993,7 @@ public class Deal01
 
         // Works on a fresh instance, so this object's Cards keeps its initializer order across
         // calls.
-        Deal01 obj1 = new Deal01();
+        Deal01 deck = new Deal01();
 
         int[] CardArrayNumber = new int[54];
         string[] CardArrayName = new string[54];
@@ -1016,9 +1016,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -1036,9 +1036,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -1056,9 +1056,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
         // FOURTH  PASS
@@ -1075,9 +1075,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -1095,9 +1095,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -1115,9 +1115,9 @@ public class Deal01
                     CardArrayNumber[i] = a[i];
                     a[i] = a[j];
                     a[j] = CardArrayNumber[i];
-                    CardArrayName[i] = obj1.Cards[i];
-                    obj1.Cards[i] = obj1.Cards[j];
-                    obj1.Cards[j] = CardArrayName[i];
+                    CardArrayName[i] = deck.Cards[i];
+                    deck.Cards[i] = deck.Cards[j];
+                    deck.Cards[j] = CardArrayName[i];
                 }
             }
 
@@ -1140,13 +1140,13 @@ public class Deal01
                         CardArrayNumber[i] = a[i];
                         a[i] = a[j];
                         a[j] = CardArrayNumber[i];
-                        CardArrayName[i] = obj1.Cards[i];
-                        obj1.Cards[i] = obj1.Cards[j];
-                        obj1.Cards[j] = CardArrayName[i];
+                        CardArrayName[i] = deck.Cards[i];
+                        deck.Cards[i] = deck.Cards[j];
+                        deck.Cards[j] = CardArrayName[i];
                     }
                 }
         }
-        PlayerCard01 = obj1.Cards[0];
+        PlayerCard01 = deck.Cards[0];
         return PlayerCard01;
     }
 

@@ -22,14 +22,13 @@ namespace Poker_DormeRex
 
             Int32[] id = new int[8];
             int c; 
-            int num; 
             int y; 
             int[] swap = new int[8];
-            String[] intnum01 = new String[8];
-            String[] intnum02 = new String[1];
+            String[] temp_string_array_8 = new String[8];
+            String[] dealer_Card = new String[1];
             // Default result. A Card_Dealed that matches no case, including null and "Bf", leaves
             // "Bt" here, and the caller then deals again.
-            intnum02[0] = "Bt";
+            dealer_Card[0] = "Bt";
 
             switch (Card_Dealed)
             {
@@ -43,12 +42,11 @@ namespace Poker_DormeRex
 
                     // A table with one "Bt" yields it 1 time in 8, and a table with two yields it
                     // 2 times in 8. Either way the caller rejects the hand.
-                    String[] intnum = new String[8] { "Ah", "2h", "3h", "4h", "5h", "6h", "7h", "Bt" };
+                    String[] dealer_array_0 = new String[8] { "Ah", "2h", "3h", "4h", "5h", "6h", "7h", "Bt" };
                     // Each of the eight entries gets a random key in 0 to 2147483645.
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     // Sorts the keys in descending order and moves the table entries along with
                     // them. Entry 0 ends up as the one whose key was largest. For example, if the
@@ -63,15 +61,15 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                // intnum01 and swap serve only as temporaries for this exchange,
-                                // and only slot c is touched.
-                                intnum01[c] = intnum[c];
-                                intnum[c] = intnum[y];
-                                intnum[y] = intnum01[c];
+                                // temp_string_array_8 and swap serve only as temporaries for this
+                                // exchange, and only slot c is touched.
+                                temp_string_array_8[c] = dealer_array_0[c];
+                                dealer_array_0[c] = dealer_array_0[y];
+                                dealer_array_0[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum[0];
+                    dealer_Card[0] = dealer_array_0[0];
                     break;
 
                 case "As":
@@ -86,11 +84,10 @@ namespace Poker_DormeRex
                     // Some tables hold the dealt card itself; for example, a dealt "9h" can draw
                     // "9h", and "Jd" and "Ks" behave the same way below. CardsGen's duplicate
                     // check then rejects that hand.
-                    String[] intnum1 = new String[8] { "8h", "9h", "Th", "Jh", "Qh", "Kh", "Bt", "Bt" };
+                    String[] dealer_array_1 = new String[8] { "8h", "9h", "Th", "Jh", "Qh", "Kh", "Bt", "Bt" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -101,13 +98,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum1[c];
-                                intnum1[c] = intnum1[y];
-                                intnum1[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_1[c];
+                                dealer_array_1[c] = dealer_array_1[y];
+                                dealer_array_1[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum1[0];
+                    dealer_Card[0] = dealer_array_1[0];
                     break;
 
                 case "2s":
@@ -119,11 +116,10 @@ namespace Poker_DormeRex
                 case "Tc":
                 case "Td":
 
-                    String[] intnum2 = new String[8] { "Jr", "Ad", "2d", "3d", "4d", "5d", "6d", "7d" };
+                    String[] dealer_array_2 = new String[8] { "Jr", "Ad", "2d", "3d", "4d", "5d", "6d", "7d" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -134,13 +130,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum2[c];
-                                intnum2[c] = intnum2[y];
-                                intnum2[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_2[c];
+                                dealer_array_2[c] = dealer_array_2[y];
+                                dealer_array_2[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum2[0];
+                    dealer_Card[0] = dealer_array_2[0];
                     break;
 
                 case "3s":
@@ -152,11 +148,10 @@ namespace Poker_DormeRex
                 case "Jc":
                 case "Jd":
 
-                    String[] intnum3 = new String[8] { "8d", "9d", "Td", "Jd", "Qd", "Kd", "Bt", "Bt" };
+                    String[] dealer_array_3 = new String[8] { "8d", "9d", "Td", "Jd", "Qd", "Kd", "Bt", "Bt" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -167,13 +162,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum3[c];
-                                intnum3[c] = intnum3[y];
-                                intnum3[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_3[c];
+                                dealer_array_3[c] = dealer_array_3[y];
+                                dealer_array_3[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum3[0];
+                    dealer_Card[0] = dealer_array_3[0];
                     break;
 
                 case "4s":
@@ -185,11 +180,10 @@ namespace Poker_DormeRex
                 case "Qc":
                 case "Qd":
 
-                    String[] intnum4 = new String[8] { "Jb", "As", "2s", "3s", "4s", "5s", "6s", "7s" };
+                    String[] dealer_array_4 = new String[8] { "Jb", "As", "2s", "3s", "4s", "5s", "6s", "7s" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -200,13 +194,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum4[c];
-                                intnum4[c] = intnum4[y];
-                                intnum4[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_4[c];
+                                dealer_array_4[c] = dealer_array_4[y];
+                                dealer_array_4[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum4[0];
+                    dealer_Card[0] = dealer_array_4[0];
                     break;
 
                 case "5s":
@@ -218,11 +212,10 @@ namespace Poker_DormeRex
                 case "Kc":
                 case "Kd":
 
-                    String[] intnum5 = new String[8] { "8s", "9s", "Ts", "Js", "Qs", "Ks", "Bt", "Bt" };
+                    String[] dealer_array_5 = new String[8] { "8s", "9s", "Ts", "Js", "Qs", "Ks", "Bt", "Bt" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -233,13 +226,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum5[c];
-                                intnum5[c] = intnum5[y];
-                                intnum5[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_5[c];
+                                dealer_array_5[c] = dealer_array_5[y];
+                                dealer_array_5[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum5[0];
+                    dealer_Card[0] = dealer_array_5[0];
                     break;
 
                 case "6s":
@@ -247,11 +240,10 @@ namespace Poker_DormeRex
                 case "6c":
                 case "6d":
 
-                    String[] intnum6 = new String[8] { "Ac", "2c", "3c", "4c", "5c", "6c", "7c", "Bt" };
+                    String[] dealer_array_6 = new String[8] { "Ac", "2c", "3c", "4c", "5c", "6c", "7c", "Bt" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -262,13 +254,13 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum6[c];
-                                intnum6[c] = intnum6[y];
-                                intnum6[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_6[c];
+                                dealer_array_6[c] = dealer_array_6[y];
+                                dealer_array_6[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum6[0];
+                    dealer_Card[0] = dealer_array_6[0];
                     break;
 
                 case "7s":
@@ -276,11 +268,10 @@ namespace Poker_DormeRex
                 case "7c":
                 case "7d":
 
-                    String[] intnum7 = new String[8] { "8c", "9c", "Tc", "Jc", "Qc", "Kc", "Bt", "Bt" };
+                    String[] dealer_array_7 = new String[8] { "8c", "9c", "Tc", "Jc", "Qc", "Kc", "Bt", "Bt" };
                     for (c = 0; c < 8; c++)
                     {
-                        num = NextInt(rnd, 2147483646);
-                        id[c] = num;
+                        id[c] = NextInt(rnd, 2147483646);
                     }
                     for (c = 0; c < 7; c++)
                     {
@@ -291,19 +282,19 @@ namespace Poker_DormeRex
                                 swap[c] = id[c];
                                 id[c] = id[y];
                                 id[y] = swap[c];
-                                intnum01[c] = intnum7[c];
-                                intnum7[c] = intnum7[y];
-                                intnum7[y] = intnum01[c];
+                                temp_string_array_8[c] = dealer_array_7[c];
+                                dealer_array_7[c] = dealer_array_7[y];
+                                dealer_array_7[y] = temp_string_array_8[c];
                             }
                         }
                     }
-                    intnum02[0] = intnum7[0];
+                    dealer_Card[0] = dealer_array_7[0];
 
                     break;
             }
 
             // The paired card reaches the caller through this ref parameter.
-            Card_Permutated = intnum02[0];
+            Card_Permutated = dealer_Card[0];
             // Dealt card, paired card and step joined, e.g. "8h" + "3h" + "3" gives "8h3h3".
             return Card_Dealed + Card_Permutated + step_perm;
         }
